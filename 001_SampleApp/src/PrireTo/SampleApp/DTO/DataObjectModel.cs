@@ -1,0 +1,7 @@
+namespace SampleApp.DTO
+{
+    public interface IDataObjectModel
+    {
+        DataObjectLiteCollection DataCollection { get; set; }
+    }
+}

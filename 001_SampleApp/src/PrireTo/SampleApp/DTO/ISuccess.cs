@@ -1,0 +1,8 @@
+namespace SampleApp.DTO
+{
+    public interface ISuccess
+    {
+        bool Success { get; set; }
+        string Message { get; set; }
+    }
+}

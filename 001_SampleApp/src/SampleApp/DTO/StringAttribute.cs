@@ -1,0 +1,17 @@
+namespace SampleApp.DTO
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.3.1.0 (Newtonsoft.Json v11.0.0.0)")]
+    public class StringAttribute 
+    {
+
+        [Newtonsoft.Json.JsonPropertyAttribute("Value", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Value { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("IsSpecified", Required = Newtonsoft.Json.Required.Always, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public bool IsSpecified { get; set; }
+    
+    }
+
+}

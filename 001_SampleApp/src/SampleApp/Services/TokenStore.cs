@@ -1,0 +1,135 @@
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace SampleApp.Services
+{
+    public class TokenStore
+    {
+        private static byte[] Secret = Encoding.UTF8.GetBytes("PLACEHOLDER_KEY!");
+
+        private const string FolderName = "SampleApp";
+
+        private string fileName;
+        private ILog logger;
+
+        public TokenStore(CiamSettings settings, ILog logger)
+        {
+            this.fileName = GetHash(settings) + ".token";
+            this.logger = logger;
+        }
+
+        public async Task SaveToken(string token)
+        {
+            if (!string.IsNullOrEmpty(token))
+            {
+                var filePath = GetFilePath(true);
+
+                using (var aes = Aes.Create())
+                {
+                    aes.Key = Secret;
+                    
+                    using (var file = File.Create(filePath))
+                    using (var crypto = new CryptoStream(file, aes.CreateEncryptor(), CryptoStreamMode.Write))
+                    using (var output = new StreamWriter(crypto))
+                    {
+                        await file.WriteAsync(aes.IV, 0, aes.IV.Length);
+
+                        await output.WriteAsync(token);
+                    }
+                }
+            }
+        }
+
+        public async Task<string> LoadToken()
+        {
+            var filePath = GetFilePath(false);
+
+            try
+            {
+                if (File.Exists(filePath))
+                {
+                    return await LoadToken(filePath);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                logger.Log("Faild to load CIAM token:" + ex.Message);
+            }
+            
+
+            return null;
+        }
+
+        private async Task<string> LoadToken(string filePath)
+        {
+            using (var aes = Aes.Create())
+            using (var file = File.OpenRead(filePath))
+            {
+                var buffer = new byte[aes.IV.Length];
+
+                file.Read(buffer, 0, buffer.Length);
+
+                using (var crypto = new CryptoStream(file, aes.CreateDecryptor(Secret, buffer), CryptoStreamMode.Read))
+                using (var input = new StreamReader(crypto))
+                {
+                    return await input.ReadToEndAsync();
+                }
+                     
+            }
+        }
+
+        private string GetFilePath(bool ensureDir = false)
+        {
+            var folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), FolderName);
+
+            if (ensureDir && !Directory.Exists(folder))
+            {
+                Directory.CreateDirectory(folder);
+            }
+
+            return Path.Combine(folder, fileName);
+        }
+
+        private string GetHash(CiamSettings settings)
+        {
+            byte[][] parts =
+            {
+                Encoding.UTF8.GetBytes(settings.Audience),
+                Encoding.UTF8.GetBytes(settings.Authority),
+                Encoding.UTF8.GetBytes(settings.ClientId),
+                Encoding.UTF8.GetBytes(settings.Scope)
+            };
+
+            var key = new byte[parts.Sum(a => a.Length)];
+            var offset = 0;
+
+            foreach (var part in parts)
+            {
+                part.CopyTo(key, offset);
+                offset += part.Length;
+            }
+
+            return GetHash(key);
+        }
+
+
+        private string GetHash(byte[] key)
+        {
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+            {
+                var hash = sha.ComputeHash(key);
+                var buffer = new StringBuilder(hash.Length * 2);
+
+                for (int i = 0; i < hash.Length; i++)
+                {
+                    buffer.Append(string.Format("{0:X2}", hash[i]));
+                }
+
+                return buffer.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SampleApp {
+	internal class StatusEventArgs {
+		public string Name { get; set; }
+
+		public string Status { get; set; }
+	}
+}

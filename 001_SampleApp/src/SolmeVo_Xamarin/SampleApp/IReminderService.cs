@@ -1,0 +1,7 @@
+namespace SampleApp
+{
+	public interface IReminderService
+	{
+		void Remind();
+	}
+}

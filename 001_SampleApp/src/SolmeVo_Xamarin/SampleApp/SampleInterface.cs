@@ -1,0 +1,8 @@
+namespace SampleApp
+{
+	public interface SampleInterface
+	{
+		double getwidth();
+		double getheight();
+	}
+}

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace SampleApp.CustomRenderers
+{
+	public class CustomImage : Image
+    {
+		public CustomImage()
+		{
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace SampleApp.DependencyServices
+{
+    public interface IAssignFocus
+    {
+        void AssignFocus(View v);
+    }
+}

@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace SampleApp.DependencyServices
+{
+    public interface IReadText
+    {
+        void ReadText(Label t);
+    }
+}

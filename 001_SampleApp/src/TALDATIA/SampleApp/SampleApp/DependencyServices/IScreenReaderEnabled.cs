@@ -1,0 +1,7 @@
+namespace SampleApp.DependencyServices
+{
+    public interface IScreenReaderEnabled
+    {
+        bool IsScreenReaderEnabled();
+    }
+}
