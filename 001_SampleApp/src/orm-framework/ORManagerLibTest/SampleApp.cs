@@ -12,7 +12,7 @@ namespace ORManagerLibTest
 		public static void SampleOpenAndClosingORM()
 		{
 			// This sample code demo simple open and close database connection
-			ORManager orm = new ORManager(OLEDB_CONN_STRING, 2);
+			ORManager orm = new ORManager(ODBC_CONN_STRING, 2);
 			orm.Open(); // open connection
 			orm.Close(); // close connection
 		}
@@ -21,7 +21,7 @@ namespace ORManagerLibTest
 		{
 			Console.WriteLine("[SampleApp::SampleCreateNewItem]");
 			
-			ORManager orm = new ORManager(OLEDB_CONN_STRING, 2);
+			ORManager orm = new ORManager(ODBC_CONN_STRING, 2);
 			orm.Open(); // open connection
 
 			// Creating and inserting New Item 1
@@ -55,7 +55,7 @@ namespace ORManagerLibTest
 		{			
 			Console.WriteLine("[SampleApp::SampleCreateNewCustomer]");
 			
-			ORManager orm = new ORManager(OLEDB_CONN_STRING, 2);
+			ORManager orm = new ORManager(ODBC_CONN_STRING, 2);
 			orm.Open(); // open connection
 
 			// Creating and inserting New Customer			
@@ -97,7 +97,7 @@ namespace ORManagerLibTest
 		{
 			Console.WriteLine("[SampleApp::SampleUpdateCustomer_CUST000NEW]");
 
-			ORManager orm = new ORManager(OLEDB_CONN_STRING, 2);
+			ORManager orm = new ORManager(ODBC_CONN_STRING, 2);
 			orm.Open(); // open connection
 
 			Customer cust = new Customer();					
@@ -128,7 +128,7 @@ namespace ORManagerLibTest
 		{
 			Console.WriteLine("[SampleApp::SampleHeaderDetailTransaction]");
 
-			ORManager orm = new ORManager(OLEDB_CONN_STRING, 2);
+			ORManager orm = new ORManager(ODBC_CONN_STRING, 2);
 			orm.Open(); // open connection
 
 			orm.BeginTrans();
