@@ -23,7 +23,7 @@ namespace CalendarHost
 			["click"] = arg => ((Button)Find(arg)).SendClicked(),
 			["date"] = arg => SetDate(DateTime.ParseExact(arg, "yyyy-MM-dd", CultureInfo.InvariantCulture)),
 			["back"] = arg => { if (Top != app.MainPage) Top.Navigation.PopModalAsync(); },
-			["open"] = arg => Top.Navigation.PushModalAsync((Page)Activator.CreateInstance(typeof(App).Assembly.GetType("SampleApp." + arg, true))),
+			["open"] = arg => Top.Navigation.PushModalAsync((Page)Activator.CreateInstance(typeof(App).Assembly.GetType("SampleApp." + arg.Split(' ')[0], true), arg.Split(new[] { ' ' }, 2).Skip(1).SelectMany(a => a.Split('|')).ToArray())),
 		};
 
 		static partial void AddCommands(Dictionary<string, Action<string>> commands);
@@ -42,6 +42,7 @@ namespace CalendarHost
 		{
 			DependencyService.Register<SampleInterface, Screen>();
 			DependencyService.Register<IReminderService, Reminder>();
+			RegisterAccessibility();
 		}
 
 		internal static void Start()
@@ -122,12 +123,12 @@ namespace CalendarHost
 		static string Describe(object node, object parent)
 		{
 			var view = node as View;
-			string at = (parent is Grid ? $" at {Grid.GetColumn(view)},{Grid.GetRow(view)}" : "") + (view?.GestureRecognizers.Count > 0 ? " (tap)" : "");
+			string at = (parent is Grid ? $" at {Grid.GetColumn(view)},{Grid.GetRow(view)}" : "") + (view?.GestureRecognizers.Count > 0 ? " (tap)" : "") + Details(view);
 			switch (node)
 			{
 				case Page p: return p.GetType().Name + (p.Title != null ? $" \"{p.Title}\"" : "") + (p.BackgroundImage != null ? " background " + Drawable(p.BackgroundImage) : "");
 				case Label l: return $"Label \"{l.Text?.Replace("\n", "\\n")}\"" + at;
-				case Image i: return "Image " + Drawable((i.Source as FileImageSource)?.File) + at;
+				case Image i: return "Image " + (i.Source is StreamImageSource r ? r.Resource : Drawable((i.Source as FileImageSource)?.File)) + at;
 				case Button b: return $"Button \"{b.Text}\"" + at;
 				case DatePicker d: return $"DatePicker {d.Date:yyyy-MM-dd}" + at;
 				case WebView w: return "WebView " + (w.Source as UrlWebViewSource)?.Url + at;

@@ -39,6 +39,7 @@ namespace Xamarin.Forms
 		public Task PushModalAsync(Page page)
 		{
 			Pages.Add(page);
+			page.SendAppearing();
 			return Task.CompletedTask;
 		}
 
@@ -46,6 +47,7 @@ namespace Xamarin.Forms
 		{
 			var page = Pages[Pages.Count - 1];
 			Pages.RemoveAt(Pages.Count - 1);
+			page.SendDisappearing();
 			return Task.FromResult(page);
 		}
 	}

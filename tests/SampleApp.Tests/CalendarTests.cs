@@ -14,7 +14,7 @@ namespace SampleApp.Tests
 	// The data (Mumbai.xml) holds March 2015, so the main page shows its first row, 01 Mar 2015.
 	public class CalendarJobs
 	{
-		static string Run(params string[] lines)
+		internal static string Run(params string[] lines)
 		{
 			var output = new StringWriter();
 			Program.Out = output;
