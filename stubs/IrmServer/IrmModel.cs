@@ -4,7 +4,7 @@
 //   host QAHost (SampleHostUserName / HOST_PASSWORD_PLACEHOLDER) maps any external user to a user of that name.
 //   views 1 Classification, 2 Storage, 3 Retired (empty); full paths "FP:" + view + "/" + names.
 //   definitions 1 Series, 2 Folder (Active, Closed +365 d, Destroy +7 y), 3 Record (Active, Archived +2 y,
-//   Destroy +10 y), 4 Box; allowed targets: Classification root > Series > Folder > Record, Storage root > Box > Folder, Record.
+//   Destroy +10 y), 4 Box; allowed targets: Classification root > Series > Folder or Record, Folder > Record, Storage root > Box > Folder, Record.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -34,7 +34,7 @@ namespace com.ibm.gre
 			{ "sysKeepMetaDataOnAccession", "0" }, { "sysTransferRecordsMetaDataDir", "transfer/metadata" } };
 		readonly Dictionary<int, string> m_views = new Dictionary<int, string> { { 1, "Classification" }, { 2, "Storage" }, { 3, "Retired" } };
 		readonly Dictionary<int, Def> m_defs = new Dictionary<int, Def>();
-		readonly List<(int Src, int Tgt, int View)> m_rels = new List<(int, int, int)> { (0, 1, 1), (1, 2, 1), (2, 3, 1), (0, 4, 2), (4, 2, 2), (4, 3, 2) };
+		readonly List<(int Src, int Tgt, int View)> m_rels = new List<(int, int, int)> { (0, 1, 1), (1, 2, 1), (1, 3, 1), (2, 3, 1), (0, 4, 2), (4, 2, 2), (4, 3, 2) };
 		readonly Dictionary<long, Cmp> m_cmps = new Dictionary<long, Cmp>();
 		readonly List<XElement> m_queries = new List<XElement>();
 		readonly List<Task> m_tasks = new List<Task>();

@@ -508,7 +508,7 @@ namespace SampleApp
 			// 
 			this.statusBar1.Location = new System.Drawing.Point(0, 563);
 			this.statusBar1.Name = "statusBar1";
-			this.statusBar1.ShowPanels = true;
+			this.statusBar1.ShowPanels = false;
 			this.statusBar1.Size = new System.Drawing.Size(792, 22);
 			this.statusBar1.TabIndex = 9;
 			this.statusBar1.Text = "statusBar1";
