@@ -106,7 +106,7 @@ namespace SampleApp.Services
 
         private async Task<bool> LoginCIAM(OidcClient client, TokenStore store)
         {
-            client.Options.Browser = viewController.Attach("viewLogin");
+            client.Options.Browser = (IBrowser)viewController.Attach("viewLogin");
             try
             {
                 LoginResult result = await client.LoginAsync(CreateLoginRequest());

@@ -1,0 +1,7 @@
+namespace SampleApp.Services
+{
+    public interface ILog
+    {
+        void Log(string message);
+    }
+}
