@@ -79,8 +79,11 @@ namespace Droid.Tests
         [Fact]
         public void RewardValueSetsTheOfferwallCoins()
         {
-            var output = Run("click btn_offerwall", "type edt_points 25", "click btn_set_reward_val");
+            var output = Run("click btn_offerwall", "type edt_points 25", "click btn_set_reward_val", "views",
+                "type edt_points 40", "click btn_set_reward_val", "views");
             Assert.Contains("D/" + Log + "25\n", output);
+            Assert.Contains("txt_points_earned: TextView \"Points earned: 25 and transaction ID:T", output);
+            Assert.Contains("txt_points_earned: TextView \"Points earned: 40 and transaction ID:T", output);
         }
 
         [Theory]

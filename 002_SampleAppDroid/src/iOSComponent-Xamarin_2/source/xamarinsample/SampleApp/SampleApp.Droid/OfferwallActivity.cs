@@ -166,6 +166,7 @@ namespace SampleApp.Droid
         void CoinResponseWithTransIdEvent(float param, String transId)
         {
             Android.Util.Log.Debug(TAG, param.ToString(), transId);
+            updateUI((int)param, transId);
         }
 
         void CoinResponseFailedEvent(string param)
@@ -176,6 +177,7 @@ namespace SampleApp.Droid
         void CoinResponseEvent(float param)
         {
             Android.Util.Log.Debug(TAG, param.ToString());
+            updateUI((int)param);
         }
 
         void CampaignAvailabilityEvent(string param)
