@@ -161,6 +161,13 @@ namespace Orm.Tests
 			Assert.Throws<OdbcException>(() => orm.UpdateObject(trx));
 			orm.Close();
 			Assert.Empty(Rows("SELECT * FROM trxheader"));
+
+			// the sample's own transaction, failing at the detail insert, is rolled back and its connection released
+			SampleApp.SampleCreateNewItem();
+			SampleApp.SampleCreateNewCustomer();
+			Assert.Throws<OdbcException>(() => SampleApp.SampleHeaderDetailTransaction());
+			Exec("INSERT INTO trxheader (headerid) VALUES (3)");
+			Assert.Equal(new[] { "3" }, Rows("SELECT headerid FROM trxheader"));
 		}
 	}
 }
