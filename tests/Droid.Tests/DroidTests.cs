@@ -71,9 +71,9 @@ namespace Droid.Tests
         [Fact]
         public void OfferwallAnswersCoins()
         {
-            var output = Run("click btn_offerwall", "click btn_reward");
+            var output = Run("click btn_offerwall", "back", "click btn_offerwall", "click btn_reward");
             Assert.Contains("D/" + Log + "10\n", output);
-            Assert.Contains("D/" + Log + "Offerwall closed", output);
+            Assert.Single(output.Split('\n'), line => line == "D/" + Log + "Offerwall closed");
         }
 
         [Fact]

@@ -66,10 +66,7 @@ namespace SampleApp.Droid
             chbox_close_success = (CheckBox)FindViewById(Resource.Id.chbox_close_success);
             ((Android.Widget.CompoundButton)chbox_close_success).CheckedChange += delegate (object s, Android.Widget.CompoundButton.CheckedChangeEventArgs e)
             {
-                if(e.IsChecked)
-                {
-                    pokktConfig.CloseOnSuccessFlag = e.IsChecked;
-                }
+                pokktConfig.CloseOnSuccessFlag = e.IsChecked;
             };
             
             edt_points = (EditText)FindViewById(Resource.Id.edt_points);
@@ -165,7 +162,7 @@ namespace SampleApp.Droid
 
         void CoinResponseWithTransIdEvent(float param, String transId)
         {
-            Android.Util.Log.Debug(TAG, param.ToString(), transId);
+            Android.Util.Log.Debug(TAG, param.ToString() + " " + transId);
             updateUI((int)param, transId);
         }
 
@@ -188,6 +185,18 @@ namespace SampleApp.Droid
         void PokktInitialisedEvent(bool isInitialised, string Message)
         {
             isPokktReady = isInitialised;
+        }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+
+            PokktManager.Dispatcher.PokktInitialisedEvent -= PokktInitialisedEvent;
+            PokktManager.Dispatcher.CampaignAvailabilityEvent -= CampaignAvailabilityEvent;
+            PokktManager.Dispatcher.CoinResponseEvent -= CoinResponseEvent;
+            PokktManager.Dispatcher.CoinResponseFailedEvent -= CoinResponseFailedEvent;
+            PokktManager.Dispatcher.CoinResponseWithTransIdEvent -= CoinResponseWithTransIdEvent;
+            PokktManager.Dispatcher.OfferwallClosedEvent -= OfferwallClosedEvent;
         }
     }
 }

@@ -248,7 +248,10 @@ namespace SampleApp.Droid
 
         void showButtons(AdConfig config, float value, bool isAdAvailable)
         {
-            btnStartVideoCaching.Text = "Start Video Caching";
+            if (config.AdFormat == AdFormat.VIDEO)
+                btnStartVideoCaching.Text = "Start Video Caching";
+            else
+                btnStartInterstitialCaching.Text = "Start Interstitial Caching";
 
             if (isAdAvailable)
             {
