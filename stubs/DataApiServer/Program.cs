@@ -35,7 +35,7 @@ namespace DataApiServer
             ["time/posted"] = new[] { "TimeIndex", "TimeIndex", "Timecards" },
             ["time/pending"] = new[] { "TimePendIndex", "TimePendIndex", "Timecards" },
             ["cost/posted"] = new[] { "CostIndex", "CostIndex", "CostCards" },
-            ["cost/pending"] = new[] { "CostPendIndex", "CostPeindIndex", "CostCards" },
+            ["cost/pending"] = new[] { "CostPendIndex", "CostPendIndex", "CostCards" },
         };
 
         // attribute: kinds whose index it refers to

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using SampleApp.DTO;
 using SampleApp.Services;
@@ -43,6 +45,12 @@ namespace DataTool.Tests
         }
 
         [Fact]
+        public void SelectInAnObjectWithoutChildrenFindsNothing()
+        {
+            Assert.Empty(service.Select(service.Parse("{'SubclassId':'Client','Attributes':{}}"), "relate/site"));
+        }
+
+        [Fact]
         public async Task TokenStoreKeepsTheTokenPerSettingsAndSurvivesABadFile()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
@@ -54,7 +62,9 @@ namespace DataTool.Tests
             Assert.Equal("refresh-1", await store.LoadToken());
             Assert.Null(await new TokenStore(new CiamSettings { Audience = "x", Authority = "b", ClientId = "c", Scope = "d" }, this).LoadToken());
 
-            File.WriteAllText(Directory.GetFiles(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "*.token", SearchOption.AllDirectories).Single(), "bad");
+            var file = Directory.GetFiles(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), "*.token", SearchOption.AllDirectories).Single();
+            Assert.Equal("refresh-1", Encoding.UTF8.GetString(ProtectedData.Unprotect(File.ReadAllBytes(file), null, DataProtectionScope.CurrentUser)));
+            File.WriteAllText(file, "bad");
             Assert.Null(await store.LoadToken());
             Assert.Contains("Faild to load CIAM token", logged);
         }

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
+using IdentityModel.OidcClient.Browser;
 using SampleApp;
 using SampleApp.Controls;
 using SampleApp.Views;
@@ -167,6 +169,22 @@ namespace DataTool.Tests
                 Assert.Equal(3, server.Rows("entity/person").Count);
                 Ui.Run(() => main.Close());
             }
+        }
+
+        [Fact]
+        public void LoginViewStopsWaitingWhenCancelledOrTimedOut()
+        {
+            var view = Ui.Run(() => new LoginView());
+            var reply = "http://localhost:" + Server.FreePort() + "/signin";
+            var cancel = new CancellationTokenSource();
+            var cancelled = Ui.Run(() => view.InvokeAsync(new BrowserOptions("http://start", reply), cancel.Token));
+            cancel.Cancel();
+            Assert.True(cancelled.Wait(5000));
+            Assert.Equal(BrowserResultType.UserCancel, cancelled.Result.ResultType);
+
+            var timedOut = Ui.Run(() => view.InvokeAsync(new BrowserOptions("http://start", reply) { Timeout = TimeSpan.FromMilliseconds(200) }));
+            Assert.True(timedOut.Wait(5000));
+            Assert.Equal(BrowserResultType.Timeout, timedOut.Result.ResultType);
         }
     }
 }

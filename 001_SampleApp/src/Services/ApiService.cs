@@ -389,12 +389,12 @@ namespace SampleApp.Services
         public async Task<CostCardPending> GetCostcardPending(int index)
         {
             var request = new RestRequest("cost/pending")
-                .AddParameter("CostPeindIndex", index);
+                .AddParameter("CostPendIndex", index);
             
             var response = await Get<CostCardPendingGetResponse>(request);
             
             if (response.CostCards.Count == 0)
-                throw new ApiException(string.Format("CostCard(CostPeindIndex={0}) cannot be found.", index));
+                throw new ApiException(string.Format("CostCard(CostPendIndex={0}) cannot be found.", index));
             
             return response.CostCards.First();
         }
@@ -425,7 +425,7 @@ namespace SampleApp.Services
             if (response.IsSuccessful
                 || response.StatusCode == HttpStatusCode.BadRequest
                 || response.StatusCode == HttpStatusCode.NotFound)
-                return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(response.Content);
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(response.Content) ?? CreateDefaultResponse<T>();
 
             logger.Log(response.Content);
             return CreateDefaultResponse<T>();

@@ -199,7 +199,7 @@ namespace SampleApp.Services
 
         private void ForEach(ICollection<DataObjectLiteCollection> collections, string id, Action<DataObjectLite> action)
         {
-            var collection = collections.FirstOrDefault(ch => string.Equals(ch.Id, id, StringComparison.OrdinalIgnoreCase));
+            var collection = collections?.FirstOrDefault(ch => string.Equals(ch.Id, id, StringComparison.OrdinalIgnoreCase));
 
             if (collection != null)
             {

@@ -8,8 +8,6 @@ namespace SampleApp.Services
 {
     public class TokenStore
     {
-        private static byte[] Secret = Encoding.UTF8.GetBytes("PLACEHOLDER_KEY!");
-
         private const string FolderName = "SampleApp";
 
         private string fileName;
@@ -27,18 +25,11 @@ namespace SampleApp.Services
             {
                 var filePath = GetFilePath(true);
 
-                using (var aes = Aes.Create())
-                {
-                    aes.Key = Secret;
-                    
-                    using (var file = File.Create(filePath))
-                    using (var crypto = new CryptoStream(file, aes.CreateEncryptor(), CryptoStreamMode.Write))
-                    using (var output = new StreamWriter(crypto))
-                    {
-                        await file.WriteAsync(aes.IV, 0, aes.IV.Length);
+                var data = ProtectedData.Protect(Encoding.UTF8.GetBytes(token), null, DataProtectionScope.CurrentUser);
 
-                        await output.WriteAsync(token);
-                    }
+                using (var file = File.Create(filePath))
+                {
+                    await file.WriteAsync(data, 0, data.Length);
                 }
             }
         }
@@ -65,19 +56,13 @@ namespace SampleApp.Services
 
         private async Task<string> LoadToken(string filePath)
         {
-            using (var aes = Aes.Create())
             using (var file = File.OpenRead(filePath))
             {
-                var buffer = new byte[aes.IV.Length];
+                var buffer = new byte[file.Length];
 
-                file.Read(buffer, 0, buffer.Length);
+                await file.ReadAsync(buffer, 0, buffer.Length);
 
-                using (var crypto = new CryptoStream(file, aes.CreateDecryptor(Secret, buffer), CryptoStreamMode.Read))
-                using (var input = new StreamReader(crypto))
-                {
-                    return await input.ReadToEndAsync();
-                }
-                     
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(buffer, null, DataProtectionScope.CurrentUser));
             }
         }
 

@@ -31,7 +31,11 @@ namespace SampleApp.Views
                 listener.Start();
                 address.Text = options.StartUrl;
 
-                var context = await listener.GetContextAsync();
+                var waiting = listener.GetContextAsync();
+                if (await Task.WhenAny(waiting, Task.Delay(options.Timeout, cancellationToken)) != waiting)
+                    return new BrowserResult { ResultType = cancellationToken.IsCancellationRequested ? BrowserResultType.UserCancel : BrowserResultType.Timeout };
+
+                var context = await waiting;
                 var page = Encoding.UTF8.GetBytes("Signed in. You can close this window.");
                 context.Response.ContentLength64 = page.Length;
                 context.Response.OutputStream.Write(page, 0, page.Length);
