@@ -50,6 +50,20 @@ namespace SampleApp.Tests
 			Assert.Contains("CustomView \"NOT AVAILABLE ON Android\" [accessible]", s);
 		}
 
+		// A page opened again builds its own label and editor, not the views of the page before.
+		[Fact]
+		public void Functionality4And23GiveEachPageItsOwnView()
+		{
+			View First() => ((Layout)((ContentPage)Program.Top).Content).Children[0];
+			foreach (string page in new[] { "Functionality4", "Functionality23" })
+			{
+				Run("open Views." + page);
+				var first = First();
+				Run("open Views." + page);
+				Assert.NotSame(first, First());
+			}
+		}
+
 		// The label follows the focus on each tick, and the timer stops once the page has left the screen.
 		[Fact]
 		public void Functionality5ReportsFocusOnEachTick()

@@ -82,6 +82,16 @@ namespace SampleApp.Tests
 			Assert.Equal(subindex, variable_class.subindex);
 		}
 
+		// Each daily alert shows the meaning of its own title, up to the last title that has one.
+		[Theory]
+		[InlineData("ganesha.png", "dailyganesha.png", "Aum Prasannatmane Namah", "bright loving kindly-souled one")]
+		[InlineData("devi.png", "dailydevi.png", "OM MAHA LAKSHMYAI NAMAHA", "goddess Lakshmi")]
+		public void DailyAlertPairsEachTitleWithItsMeaning(string deity, string tile, string title, string meaning)
+		{
+			string s = Run("tap " + deity, "tap " + tile, "show").Replace("\r", "");
+			Assert.Matches($"Label \"{title}\"\n +#\\d+ Label \"[^\"]*{meaning}", s);
+		}
+
 		[Fact]
 		public void CalendarShowsThePickedDate()
 		{
@@ -113,6 +123,15 @@ namespace SampleApp.Tests
 			string s = Run("tap " + deity, "tap " + tile, "tap box.png", "show");
 			Assert.StartsWith(reminder + "\n", s.Replace("\r", ""));
 			Assert.Contains("Image tick.png", s);
+		}
+
+		// Each row keeps its own tick: ticking a second date sets its reminder too.
+		[Fact]
+		public void TickingASecondDateAsksForItsReminderToo()
+		{
+			string s = Run("tap devi.png", "tap Ashtami.png", "tap box.png", "tap box.png", "show").Replace("\r", "");
+			Assert.StartsWith("reminder: Ashtami 13/3/2015\nreminder: Ashtami 28/3/2015\n", s);
+			Assert.DoesNotContain("box.png", s);
 		}
 	}
 

@@ -69,13 +69,13 @@ namespace SampleApp
 			datePicker.Unfocused+=(object sender, FocusEventArgs e) =>
 			{
 				Assembly assembly = typeof(ParsingClass).GetTypeInfo().Assembly;
-				Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
-				XmlReader reader = XmlReader.Create(stream);
+				using Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+				using XmlReader reader = XmlReader.Create(stream);
 				{
 					reader.MoveToContent();
 					while (reader.Read()) 
 					{
-						if (reader.NodeType == XmlNodeType.Element)
+						while (reader.NodeType == XmlNodeType.Element && (reader.Name == "PanchangSecondPage" || reader.Name == "PanchangFirstPage"))
 						{
 							if (reader.Name == "PanchangSecondPage")
 							{

@@ -23,7 +23,6 @@ namespace SampleApp
 		string pradoshdate;
 		public Ashtami ()
 		{
-			bool tick_box=false;
 			int count=0;
 			Grid grid_tip = new Grid
 			{
@@ -54,17 +53,17 @@ namespace SampleApp
 			grid_tip.Children.Add (tip_text, 0, 0);	
 			this.BackgroundImage = "newbg.png";
 			Assembly assembly = typeof(ParsingClass).GetTypeInfo().Assembly;
-			Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
-			XmlReader reader = XmlReader.Create(stream);
+			using Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+			using XmlReader reader = XmlReader.Create(stream);
 			{
 				reader.MoveToContent();
+				tipdata1= new Tips ();
 				while (reader.Read())
 				{
 					if (reader.NodeType == XmlNodeType.Element)
 					{
-						if (reader.Name == "PanchangFirstPage")
+						while (reader.NodeType == XmlNodeType.Element && reader.Name == "PanchangFirstPage")
 						{
-							tipdata1= new Tips ();
 							XElement xmlce=XNode.ReadFrom(reader) as XElement;
 							var xmlvalue=xmlce.ToString();
 							XDocument xmlelement=XDocument.Parse(xmlvalue);
@@ -105,7 +104,7 @@ namespace SampleApp
 					ItemsSource = people,
 					ItemTemplate=new DataTemplate(() =>
 						{
-							
+							bool tick_box=false;
 							Image imgbox=new Image();
 							imgbox.Source = ImageSource.FromFile("box.png");
 							imgbox.WidthRequest=30;

@@ -5,7 +5,7 @@ namespace SampleApp.Views
 {
     public partial class Functionality23 : ContentPage
     {
-        public static CustomView customEditor = new CustomView
+        public CustomView customEditor = new CustomView
         {
             Text = "",
             HorizontalOptions = LayoutOptions.FillAndExpand,

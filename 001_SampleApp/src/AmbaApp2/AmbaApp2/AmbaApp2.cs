@@ -203,6 +203,7 @@ namespace SampleApp
 			"Chant 108 Names of Ganesha for removal of obstacles and divine grace.",
 			"It means Salutation to Him who is loved by Parvati.\n" +
 			"Chant 108 Names of Ganesha for removal of obstacles and divine grace.",
+			"It means Chant 108 Names of Ganesha for removal of obstacles and divine grace.",
 			"It means Salutation to the Creator. " +
 			"Chant 108 Names of Ganesha for removal of obstacles and divine grace.",
 			" It means Salutation to the Resplendent One." +
@@ -895,7 +896,6 @@ namespace SampleApp
 			"It means salutations to the mother who is eternally free from illusion.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is the unchanging basis for all change.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is beyond all phenomena of the world.Chanting and meditating on these names is said to ward off all evils.",
-			"It means salutations to the mother who depends on none.Chanting and meditating on these names is said to ward off all evils.",
 			"It means salutations to the mother who is eternally taintless.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is perpetual abode of knowledge.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is entirely free from flaw.Chanting and meditating on these names is said to ward off all evils.",
@@ -949,7 +949,6 @@ namespace SampleApp
 			"It means salutations to the mother who is immanent in all Chanting and meditating on these names is said to ward off all evils.",
 			"It means salutations to the mother who transcends nature and is the source of all.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is the great goddess Kali who destroys even death.Chanting and meditating on these names is said to ward off all evils.",
-			" It means salutations to the mother who is the great goddess.Chanting and meditating on these names is said to ward off all evils.",
 			" It means salutations to the mother who is the great goddess.Chanting and meditating on these names is said to ward off all evils.",
 			"It means salutations to the mother who is the great goddess Lakshmi who is the source of life's bounty Chanting and meditating on these names is said to ward off all evils.",
 			"It means salutations to the mother who is the supreme form.Chanting and meditating on these names is said to ward off all evils.",

@@ -51,15 +51,15 @@ namespace SampleApp
 
 			this.BackgroundImage = "newbg.png";
 			var assembly = typeof(ParsingClass).GetTypeInfo().Assembly;
-			var stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+			using var stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
 
-			XmlReader reader = XmlReader.Create (stream);
+			using XmlReader reader = XmlReader.Create (stream);
 			reader.MoveToContent();
+			tipdata1 = new Tips() ;
 			while (reader.Read())
 			{
-				if (reader.NodeType == XmlNodeType.Element && reader.Name == "PanchangFirstPage")
+				while (reader.NodeType == XmlNodeType.Element && reader.Name == "PanchangFirstPage")
 				{
-					tipdata1 = new Tips() ;
 					XElement el = XNode.ReadFrom(reader) as XElement;
 					var input = el.ToString();
 					//create an xml document object and load the xml in that object

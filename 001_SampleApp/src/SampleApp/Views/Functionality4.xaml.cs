@@ -10,7 +10,7 @@ namespace SampleApp.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Functionality4 : ContentPage
     {
-        public static Label myLabel = new Label { Text = "Select the Bell Image with the accessibility focus", HorizontalOptions = LayoutOptions.CenterAndExpand };
+        public Label myLabel = new Label { Text = "Select the Bell Image with the accessibility focus", HorizontalOptions = LayoutOptions.CenterAndExpand };
 
         public Functionality4()
         {

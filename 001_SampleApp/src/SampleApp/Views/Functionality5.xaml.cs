@@ -13,7 +13,8 @@ namespace SampleApp.Views
         Label infoLabel = new Label { Text = "i: This view updates every 2 seconds", HorizontalOptions = LayoutOptions.CenterAndExpand, Margin = new Thickness(0, 200) };
 
         IIsFocused dependency;
-        bool onView;
+        bool onView, stopped;
+        Func<bool> tick;
 
         public Functionality5()
         {
@@ -32,7 +33,7 @@ namespace SampleApp.Views
             AutomationProperties.SetIsInAccessibleTree(bellImage, true);
             AutomationProperties.SetHelpText(bellImage, "Bell Image");
 
-            Device.StartTimer(TimeSpan.FromSeconds(2), () =>
+            Device.StartTimer(TimeSpan.FromSeconds(2), tick = () =>
             {
                 if(onView) { 
                     Console.WriteLine("TIMER FIRED");
@@ -55,9 +56,22 @@ namespace SampleApp.Views
                     });
                     return true;
                 }
+                stopped = true;
                 return false;
             });
     }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            onView = true;
+            if (stopped)
+            {
+                stopped = false;
+                Device.StartTimer(TimeSpan.FromSeconds(2), tick);
+            }
+        }
+
         protected override void OnDisappearing()
         {
             base.OnDisappearing();

@@ -22,7 +22,6 @@ namespace SampleApp
        
         public Sankashti()
         {
-			bool flag = false;
 			int count = 0;
 
 			
@@ -52,16 +51,15 @@ namespace SampleApp
 
 
 			Assembly assembly = typeof(ParsingClass).GetTypeInfo().Assembly; 
-			Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
-			XmlReader xr=XmlReader.Create (stream);
+			using Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+			using XmlReader xr=XmlReader.Create (stream);
 
 			xr.MoveToContent();
+			tipdata1 = new Tips ();
 
 
 			while (xr.Read ()) {
-				if ( xr.NodeType == XmlNodeType.Element && xr.Name == "PanchangFirstPage" ) {
-
-					tipdata1 = new Tips ();
+				while ( xr.NodeType == XmlNodeType.Element && xr.Name == "PanchangFirstPage" ) {
 
 					XElement xe = XNode.ReadFrom (xr) as XElement;
 					String str = xe.ToString ();
@@ -110,6 +108,7 @@ namespace SampleApp
 
 				ItemTemplate = new DataTemplate(() =>
 					{
+						bool flag = false;
 						Image imgbox = new Image { Source = ImageSource.FromFile("box.png"),  WidthRequest= 30, HeightRequest =30};
 
 						var blogLabel = new Label { };

@@ -99,16 +99,17 @@ namespace SampleApp
             date_val = day_val + " " + month + " " + year;
             DayOfWeek weekd = DateTime.Now.DayOfWeek;
             var moonasm = typeof(ParsingClass).GetTypeInfo().Assembly;
-            Stream moonstrm = moonasm.GetManifestResourceStream("SampleApp.Mumbai.xml");
-            var moonmoon = XmlReader.Create(moonstrm);
+            using Stream moonstrm = moonasm.GetManifestResourceStream("SampleApp.Mumbai.xml");
+            using var moonmoon = XmlReader.Create(moonstrm);
             moonmoon.MoveToContent();
+            tipdata = new Tips();
+            tipmoon = new Tips();
             while (moonmoon.Read())
             {
-                if (moonmoon.NodeType == XmlNodeType.Element)
+                while (moonmoon.NodeType == XmlNodeType.Element && (moonmoon.Name == "PanchangSecondPage" || moonmoon.Name == "PanchangFirstPage"))
                 {
                     if (moonmoon.Name == "PanchangSecondPage")
                     {
-                        tipdata = new Tips();
                         XElement el = XNode.ReadFrom(moonmoon) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
@@ -137,7 +138,6 @@ namespace SampleApp
                     }
                     if (moonmoon.Name == "PanchangFirstPage")
                     {
-                        tipmoon = new Tips();
                         XElement el = XNode.ReadFrom(moonmoon) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
