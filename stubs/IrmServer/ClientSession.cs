@@ -1,6 +1,7 @@
 // Stand-in for the records-management engine's client library (ClientSession and its controllers).
 // The real engine and its SOAP client cannot be had; this one answers in-process from an in-memory model.
-// The "host:port" given to the ctor is accepted but not used (no network).
+// The "host:port" given to the ctor is accepted but not used (no network); port 0 stands for a server that cannot be
+// reached: login and hostLogin then throw a WebException (ConnectFailure).
 //
 // Saved query XML (getSavedQuery; the client fills in each Field's text and sends it back):
 //   <Query SavedQueryID=".." QueryType="1|2" SavedQueryNm="..">
@@ -31,9 +32,11 @@ namespace com.ibm.gre
 	{
 		internal readonly IrmModel Model = new IrmModel();
 		private long m_userId;
+		private readonly bool m_unreachable;
 
 		// serverNamePort ("host:port") is accepted; the model runs in-process.
-		public ClientSession(string serverNamePort) { }
+		public ClientSession(string serverNamePort) { m_unreachable = serverNamePort.EndsWith(":0"); }
+		void Connect() { if (m_unreachable) throw new System.Net.WebException("Unable to connect to the remote server", System.Net.WebExceptionStatus.ConnectFailure); }
 
 		internal long UserId
 		{
@@ -44,9 +47,10 @@ namespace com.ibm.gre
 			}
 		}
 		public string getDataSourceList() { return Model.DataSourceList(); }
-		public void login(string userName, string password, string jndiName, string language) { m_userId = Model.Login(userName, password, jndiName); }
+		public void login(string userName, string password, string jndiName, string language) { Connect(); m_userId = Model.Login(userName, password, jndiName); }
 		public void hostLogin(string extUserId, string hostName, string hostUser, string hostPwd, string jndiName, string unused, string language)
 		{
+			Connect();
 			m_userId = Model.HostLogin(extUserId, hostName, hostUser, hostPwd, jndiName);
 		}
 		public DefinitionController getDefinitionController() { return new DefinitionController(this); }

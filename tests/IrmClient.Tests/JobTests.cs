@@ -7,7 +7,7 @@ using Xunit;
 
 namespace IrmClient.Tests
 {
-	// One test per job of the client (J1-J21), run against the in-memory server stand-in.
+	// Tests of each job of the client (J1-J21), run against the in-memory server stand-in.
 	public class JobTests : IDisposable
 	{
 		readonly Form1 form = Ui.Start();
@@ -38,6 +38,15 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
+		public void J2_LoginFormShowsAnUnreachableServer()
+		{
+			IRMList dbList = new IRMList(form.irmFactory.getDataSourceList(), "JNDIName", "Name");
+			LoginForm login = new LoginForm(new ClientSession("127.0.0.1:0"), form, dbList, "admin", "IRMDB", "en_US");
+			var texts = Ui.Run(() => login.ShowDialog(form), f => { Ui.Fill("btnOK", "txtPassword", "admin")(f); Ui.Cancel(f); }, Ui.OK);
+			Assert.Equal(new[] { "Login", "Unable to connect to the remote server" }, texts);
+		}
+
+		[Fact]
 		public void J3_HostLoginMenuLogsInWithoutADialog()
 		{
 			Assert.Empty(Ui.Click(form, "mnuHostLogin"));
@@ -57,6 +66,15 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
+		public void J4_TreeMenuOfAnEmptyTreeOffersNothing()
+		{
+			Ui.Get<TreeView>(form, "tvFilePlan").Nodes.Clear();
+			typeof(ContextMenu).GetMethod("OnPopup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(Ui.Get<ContextMenu>(form, "cntxtMnuTreeView"), new object[] { EventArgs.Empty });
+			Assert.False(Ui.Get<MenuItem>(form, "mnuAddTreeItemTarget").Enabled);
+		}
+
+		[Fact]
 		public void J5_AddShowsTheNewComponentAndReportsAMissingMandatoryField()
 		{
 			TreeNode finance = Ui.Select(form, "Classification", "Finance");
@@ -68,6 +86,13 @@ namespace IrmClient.Tests
 			Assert.Equal(new[] { "Select the Component to Add", "Add to: Finance", "Name is mandatory" }, texts);
 			Assert.Contains("Contracts 2026", Ui.Rows(List, 2));
 			Assert.Contains("Contracts", Ui.Texts(finance));
+		}
+
+		[Fact]
+		public void J5_CancellingTheTargetChoiceAddsNothing()
+		{
+			Ui.Select(form, "Classification", "Finance");
+			Assert.Equal(new[] { "Select the Component to Add" }, Ui.Click(form, "mnuAddTreeItemTarget", Ui.Cancel));
 		}
 
 		[Fact]

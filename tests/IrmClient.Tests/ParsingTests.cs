@@ -47,6 +47,13 @@ namespace IrmClient.Tests
 				+ "<Field FlPlnCmpntAttrDefColNm=\"Notes\"><b>x</b></Field></Fields>", fields.getXMLForAdd());
 		}
 
+		[Fact]
+		public void FieldShowsItsColumnName()
+		{
+			object field = new IRMFields("<Fields><Field FlPlnCmpntAttrDefColNm='FlPlnCmpntNm'/></Fields>").getField(0);
+			Assert.Equal("FlPlnCmpntNm", field.ToString());
+		}
+
 		const string Results = "<ResultList><MetaData><List><Item FlPlnCmpntAttrDefColNm='NameFullPath' FlPlnCmpntAttrDefCapt='Path'/>"
 			+ "<Item FlPlnCmpntAttrDefColNm='Conflict' FlPlnCmpntAttrDefDatTyp='5'/><Item FlPlnCmpntAttrDefColNm='Due' FlPlnCmpntAttrDefDatTyp='3'/></List></MetaData>"
 			+ "<Data><List><Item NameFullPath='FP:V/A' Conflict='2' isRoot='1'/><Item NameFullPath='FP:V/A/B' Conflict='0'/></List></Data></ResultList>";

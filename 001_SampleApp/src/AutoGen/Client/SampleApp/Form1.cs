@@ -27,6 +27,8 @@ namespace SampleApp
 		private string		m_language;
 		private string		m_extUserId;
 		private string		m_userName;
+		private string		m_hostUserName;
+		private string		m_hostPassword;
 		private bool		m_bLoggedIn;
 		private System.Windows.Forms.MainMenu mainMenu1;
 		private System.Windows.Forms.MenuItem menuItem1;
@@ -91,6 +93,8 @@ namespace SampleApp
 			m_databaseName = (string)conf.GetValue("Form1.m_databaseName", typeof(string));
 			m_language = (string)conf.GetValue("Form1.m_language", typeof(string));
 			m_userName = (string)conf.GetValue("Form1.m_userName", typeof(string));
+			m_hostUserName = (string)conf.GetValue("Form1.m_hostUserName", typeof(string));
+			m_hostPassword = (string)conf.GetValue("Form1.m_hostPassword", typeof(string));
 			WindowsIdentity windowsUser = WindowsIdentity.GetCurrent();
 			m_extUserId = windowsUser.Name;
 		}
@@ -595,6 +599,8 @@ namespace SampleApp
 				if (cmpName == tnc[i].Text)
 					tn = tnc[i];
 			}
+			if (tn == null)
+				return;
 			// tn is going to be the root view(level1) at this point
 			for( int level = 1; level < pathLevels.Length; level++)
 			{
@@ -613,6 +619,7 @@ namespace SampleApp
 				tn.Expand();
 				// set to the actual children not the lazy load indicator
 				nNodeCount = tn.Nodes.Count;
+				TreeNode parentNode = tn;
 				for( int j = 0; j < nNodeCount; j++)
 				{
 					if( tn.Nodes[j].Text == cmpName )
@@ -629,6 +636,8 @@ namespace SampleApp
 					}
 
 				}
+				if (tn == parentNode) // level not found
+					return;
 
 			}
 		}
@@ -674,7 +683,7 @@ namespace SampleApp
 				}
 				if ( isHostLogin)
 				{
-					m_session.hostLogin(m_extUserId, "QAHost", "SampleHostUserName", "HOST_PASSWORD_PLACEHOLDER", m_databaseJNDIName, "", m_language);
+					m_session.hostLogin(m_extUserId, "QAHost", m_hostUserName, m_hostPassword, m_databaseJNDIName, "", m_language);
 					this.statusBar1.Text = "External user: " + m_extUserId + "\r\nServer : " + m_serverNamePort + "\r\ndatabase JNDIName: " + m_databaseJNDIName;
 					m_bLoggedIn = true;
 					return true;
@@ -903,6 +912,8 @@ namespace SampleApp
 						AllowedTargetsForm atForm = new AllowedTargetsForm(irmList); 
 						if(atForm.ShowDialog(this) == DialogResult.OK)
 							defTgtId = atForm.FlPlnCmpntDefTgtID;
+						else
+							return;
 					}
 					else{
 						string strDefTgtID = (string)irmList.PrimaryKey(0);
@@ -985,15 +996,18 @@ namespace SampleApp
 		private void cntxtMnuTreeView_Popup(object sender, System.EventArgs e)
 		{
 			// Set defaults
-			this.mnuAddTreeItemTarget.Enabled = true;
-			this.mnuEditTreeItem.Enabled = true;
-			this.mnuViewTreeItem.Enabled = true;
-			this.mnuDeleteTreeItem.Enabled = true;
-			this.mnuRefreshTreeItem.Enabled = true;
-			this.mnuSearchTreeItem.Enabled = true;
-			this.menuLifeCycleQuery.Enabled = true;
-			this.mnuAutoGen.Enabled = true;
+			bool bNodeSelected = (tvFilePlan.SelectedNode != null);
+			this.mnuAddTreeItemTarget.Enabled = bNodeSelected;
+			this.mnuEditTreeItem.Enabled = bNodeSelected;
+			this.mnuViewTreeItem.Enabled = bNodeSelected;
+			this.mnuDeleteTreeItem.Enabled = bNodeSelected;
+			this.mnuRefreshTreeItem.Enabled = bNodeSelected;
+			this.mnuSearchTreeItem.Enabled = bNodeSelected;
+			this.menuLifeCycleQuery.Enabled = bNodeSelected;
+			this.mnuAutoGen.Enabled = bNodeSelected;
 			// end defaults
+			if (!bNodeSelected)
+				return;
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			if (irmComponent.FlPlnCmpntDefID == -13)
 				return;

@@ -25,7 +25,7 @@ namespace com.ibm.gre
         {
             m_field = field;
         }
-        public string ToString()
+        public override string ToString()
         {
             return FlPlnCmpntAttrDefColNm;
         }

@@ -159,7 +159,7 @@ namespace com.ibm.gre
                     }
                 }
 
-                return ((IRMField)m_fields[m_nMaxCaptionIndex]).Caption;
+                return m_fields.Count == 0 ? "" : ((IRMField)m_fields[m_nMaxCaptionIndex]).Caption;
             }
         }
     }

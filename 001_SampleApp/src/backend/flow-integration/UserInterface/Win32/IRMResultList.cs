@@ -62,6 +62,7 @@ namespace com.ibm.gre
                 {
                     Column col = new Column(nodes.Item(i));
                     m_SelectedColumns.Add(col);
+                    widthsDone = false;
                     found = true;
                     break;
                 }
@@ -88,6 +89,7 @@ namespace com.ibm.gre
         }
         public int getPercentageColumnWidth(int index)
         {
+            makeColumnsArray();
             makeColumnWidths();
             return ((Column)m_SelectedColumns[index]).PercentWidth;
         }
@@ -105,6 +107,7 @@ namespace com.ibm.gre
         }
         public string getItemByRowColumnIndex(int row, int column)
         {
+            makeColumnsArray();
             Column col = (Column)m_SelectedColumns[column];
             XmlAttribute att = (XmlAttribute)m_Items.Item(row).Attributes.GetNamedItem(col.FlPlnCmpntAttrDefColNm);
             if (att == null) return ""; else return att.Value;

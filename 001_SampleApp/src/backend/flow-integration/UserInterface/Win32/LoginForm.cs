@@ -146,6 +146,10 @@ namespace com.ibm.gre
 			{
 				MessageBox.Show(this, ex.Message, "Login");
 			}
+			catch(System.Net.WebException ex)
+			{
+				MessageBox.Show(this, ex.Message, "Login");
+			}
 		}
 	}
 }
