@@ -64,24 +64,24 @@ namespace SampleApp.Droid
             PokktManager.Dispatcher.OfferwallClosedEvent += OfferwallClosedEvent;
 
             chbox_close_success = (CheckBox)FindViewById(Resource.Id.chbox_close_success);
-            ((Android.Widget.CompoundButton)chbox_close_success).CheckedChange += delegate (object s, Android.Widget.CompoundButton.CheckedChangeEventArgs e)
+            chbox_close_success.CheckedChange += delegate (object s, Android.Widget.CompoundButton.CheckedChangeEventArgs e)
             {
                 pokktConfig.CloseOnSuccessFlag = e.IsChecked;
             };
             
             edt_points = (EditText)FindViewById(Resource.Id.edt_points);
-            ((TextView)edt_points).SetTextColor(Android.Graphics.Color.Black);
-            ((Android.Views.View)edt_points).SetOnClickListener(new EditTextClickAction(this));
+            edt_points.SetTextColor(Android.Graphics.Color.Black);
+            edt_points.SetOnClickListener(new EditTextClickAction(this));
 
             // listener for get coins
-            Button btn_get_coin = (Button)FindViewById<Button>(Resource.Id.btn_reward);
+            Button btn_get_coin = FindViewById<Button>(Resource.Id.btn_reward);
             btn_get_coin.Click += delegate
             {
                 PokktManager.GetCoins(pokktConfig, this);
             };
 
-            Button btn_set_reward_val = (Button) FindViewById<Button>(Resource.Id.btn_set_reward_val);
-            ((Android.Views.View)btn_set_reward_val).Click += (e, i) => {
+            Button btn_set_reward_val = FindViewById<Button>(Resource.Id.btn_set_reward_val);
+            btn_set_reward_val.Click += (e, i) => {
                  String rewardPoints = edt_points.Text;
                 try
                 {
@@ -104,7 +104,7 @@ namespace SampleApp.Droid
             
             
             // get pending coins listner
-            Button btn_get_pending_coin = (Button)FindViewById<Button>(Resource.Id.btn_get_pending);
+            Button btn_get_pending_coin = FindViewById<Button>(Resource.Id.btn_get_pending);
             btn_get_pending_coin.Click += delegate
             {
                 if(isPokktReady)

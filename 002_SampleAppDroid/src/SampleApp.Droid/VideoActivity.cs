@@ -43,14 +43,14 @@ namespace SampleApp.Droid
 
             screenNameTextView = (TextView)FindViewById(Resource.Id.screenName);
 
-            btnStartVideoCaching = (Button)FindViewById<Button>(Resource.Id.btnStartVideoCaching);
-            btnPlayVideoWithIncent = (Button)FindViewById<Button>(Resource.Id.btnPlayVideoWithIncent);
-            btnPlayVideoWithoutIncent = (Button)FindViewById<Button>(Resource.Id.btnPlayVideoWithoutIncent);
+            btnStartVideoCaching = FindViewById<Button>(Resource.Id.btnStartVideoCaching);
+            btnPlayVideoWithIncent = FindViewById<Button>(Resource.Id.btnPlayVideoWithIncent);
+            btnPlayVideoWithoutIncent = FindViewById<Button>(Resource.Id.btnPlayVideoWithoutIncent);
 
 
-            btnStartInterstitialCaching = (Button)FindViewById<Button>(Resource.Id.btnStartInterstitialCaching);
-            btnInterstitialWithIncent = (Button)FindViewById<Button>(Resource.Id.btnInterstitialWithIncent);
-            btnInterstitialWithoutIncent = (Button)FindViewById<Button>(Resource.Id.btnInterstitialWithoutIncent);
+            btnStartInterstitialCaching = FindViewById<Button>(Resource.Id.btnStartInterstitialCaching);
+            btnInterstitialWithIncent = FindViewById<Button>(Resource.Id.btnInterstitialWithIncent);
+            btnInterstitialWithoutIncent = FindViewById<Button>(Resource.Id.btnInterstitialWithoutIncent);
 
 
             isRewarded = Intent.GetBooleanExtra("isRewarded", false);
