@@ -7,7 +7,7 @@ using Xunit;
 
 namespace IrmClient.Tests
 {
-	// Tests of each job of the client (J1-J21), run against the in-memory server stand-in.
+	// Tests of each job of the client, run against the in-memory server stand-in.
 	public class JobTests : IDisposable
 	{
 		readonly Form1 form = Ui.Start();
@@ -18,7 +18,7 @@ namespace IrmClient.Tests
 		public void Dispose() { Ui.CloseAll(); }
 
 		[Fact]
-		public void J1_StartLogsInAsHostUserAndDrawsTheViews()
+		public void StartLogsInAsHostUserAndDrawsTheViews()
 		{
 			Assert.Equal("Records Manager Sample Client", form.Text);
 			Assert.Equal("External user: " + System.Security.Principal.WindowsIdentity.GetCurrent().Name, Status.Split('\r')[0]);
@@ -26,7 +26,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J2_LoginFormLogsInAndRetriesAfterAWrongPassword()
+		public void LoginFormLogsInAndRetriesAfterAWrongPassword()
 		{
 			var texts = Ui.Click(form, "mnuLogin", f =>
 			{
@@ -38,7 +38,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J2_LoginFormShowsAnUnreachableServer()
+		public void LoginFormShowsAnUnreachableServer()
 		{
 			IRMList dbList = new IRMList(form.irmFactory.getDataSourceList(), "JNDIName", "Name");
 			LoginForm login = new LoginForm(new ClientSession("127.0.0.1:0"), form, dbList, "admin", "IRMDB", "en_US");
@@ -47,7 +47,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J3_HostLoginMenuLogsInWithoutADialog()
+		public void HostLoginMenuLogsInWithoutADialog()
 		{
 			Assert.Empty(Ui.Click(form, "mnuHostLogin"));
 			Assert.StartsWith("External user: ", Status);
@@ -55,7 +55,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J4_BrowseExpandsLazilyAndListsTheSelectedNode()
+		public void BrowseExpandsLazilyAndListsTheSelectedNode()
 		{
 			TreeNode finance = Ui.Select(form, "Classification", "Finance");
 			Assert.Equal(new[] { "Invoices 2023", "Budgets" }, Ui.Rows(List));
@@ -66,7 +66,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J4_TreeMenuOfAnEmptyTreeOffersNothing()
+		public void TreeMenuOfAnEmptyTreeOffersNothing()
 		{
 			Ui.Get<TreeView>(form, "tvFilePlan").Nodes.Clear();
 			typeof(ContextMenu).GetMethod("OnPopup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -75,7 +75,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J5_AddShowsTheNewComponentAndReportsAMissingMandatoryField()
+		public void AddShowsTheNewComponentAndReportsAMissingMandatoryField()
 		{
 			TreeNode finance = Ui.Select(form, "Classification", "Finance");
 			var texts = Ui.Click(form, "mnuAddTreeItemTarget", Ui.Fill("btnOK", "lbTargets", "Folder"), f =>
@@ -89,14 +89,14 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J5_CancellingTheTargetChoiceAddsNothing()
+		public void CancellingTheTargetChoiceAddsNothing()
 		{
 			Ui.Select(form, "Classification", "Finance");
 			Assert.Equal(new[] { "Select the Component to Add" }, Ui.Click(form, "mnuAddTreeItemTarget", Ui.Cancel));
 		}
 
 		[Fact]
-		public void J6_EditFromTreeAndListSavesTheFields()
+		public void EditFromTreeAndListSavesTheFields()
 		{
 			Ui.Select(form, "Classification", "Finance", "Budgets");
 			Ui.Click(form, "mnuEditTreeItem", Ui.Fill("btnOK", "txtFlPlnCmpntNm", "Budgets 2026"));
@@ -108,7 +108,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J7_ViewShowsTheFieldsReadOnly()
+		public void ViewShowsTheFieldsReadOnly()
 		{
 			Ui.Select(form, "Classification", "Finance");
 			Ui.SelectRows(List, 1, "Budgets");
@@ -122,7 +122,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J8_DeleteFromTreeAndList()
+		public void DeleteFromTreeAndList()
 		{
 			TreeNode budgets = Ui.Select(form, "Classification", "Finance", "Budgets");
 			budgets.Expand();
@@ -136,7 +136,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J9_RefreshShowsChangesMadeElsewhere()
+		public void RefreshShowsChangesMadeElsewhere()
 		{
 			TreeNode finance = Ui.Select(form, "Classification", "Finance");
 			form.irmFactory.getFilePlanComponentController().addFilePlanComponent(2,
@@ -146,7 +146,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J10_SearchShowsResultsThatLeadBackToTheTree()
+		public void SearchShowsResultsThatLeadBackToTheTree()
 		{
 			Ui.Select(form, "Classification", "Finance");
 			Ui.Click(form, "mnuSearchTreeItem", Ui.Fill("btnOK", "lbQueries", "Components by name"), Ui.Fill("btnOK", "txtFlPlnCmpntNm", "invoice 100%"));
@@ -161,7 +161,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J11_LifeCycleQueryRunsATaskAndShowsConflicts()
+		public void LifeCycleQueryRunsATaskAndShowsConflicts()
 		{
 			Ui.Select(form, "Classification");
 			Ui.Click(form, "menuLifeCycleQuery", Ui.Fill("btnOK", "lbQueries", "Life cycle by name"),
@@ -174,7 +174,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J12_AutoGenAddsTenOfEachAllowedTarget()
+		public void AutoGenAddsTenOfEachAllowedTarget()
 		{
 			TreeNode finance = Ui.Select(form, "Classification", "Finance");
 			Ui.Click(form, "mnuAutoGen");
@@ -185,7 +185,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J13_PutInContainerAddsTheItemsToTheChosenContainer()
+		public void PutInContainerAddsTheItemsToTheChosenContainer()
 		{
 			Ui.Select(form, "Classification", "Finance", "Invoices 2023");
 			Ui.SelectRows(List, 1, "Invoice 1002");
@@ -201,7 +201,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J14_RemoveFromContainerTakesTheItemsOut()
+		public void RemoveFromContainerTakesTheItemsOut()
 		{
 			TreeNode box = Ui.Select(form, "Storage", "Box A");
 			Ui.SelectRows(List, 1, "Invoice 1001");
@@ -224,7 +224,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J15_ReportsTabListsTheLifeCycleTasks()
+		public void ReportsTabListsTheLifeCycleTasks()
 		{
 			RunTask("Folders");
 			Assert.Equal(new[] { "Folders", "Completed" }, Reports.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(2).Select(s => s.Text));
@@ -232,7 +232,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J16_ViewResultsOpensTheTaskResultList()
+		public void ViewResultsOpensTheTaskResultList()
 		{
 			RunTask("Folders");
 			Ui.Click(form, "mnuViewLifeCycleResults");
@@ -241,7 +241,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J17_TransitionStartsATaskOfTheSameName()
+		public void TransitionStartsATaskOfTheSameName()
 		{
 			RunTask("Folders");
 			Assert.Equal(new[] { "Transition the Life Cycle Result List: Folders" }, Ui.Click(form, "mnuTransitionLifeCycleResults", Ui.Yes));
@@ -250,7 +250,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J18_ShowTransitionResultsShowsTheLogs()
+		public void ShowTransitionResultsShowsTheLogs()
 		{
 			RunTask("Folders");
 			Assert.Equal(new[] { "No Transition results for this item" }, Ui.Click(form, "menuViewTransitionResults", Ui.OK));
@@ -264,7 +264,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J19_DeleteRemovesTheTaskAndItsTransitions()
+		public void DeleteRemovesTheTaskAndItsTransitions()
 		{
 			RunTask("Folders");
 			Ui.Click(form, "mnuTransitionLifeCycleResults", Ui.Yes);
@@ -274,7 +274,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J20_ServerErrorsAreShownAndLogged()
+		public void ServerErrorsAreShownAndLogged()
 		{
 			Ui.Select(form, "Classification", "Finance");
 			var texts = Ui.Click(form, "mnuDeleteTreeItem", Ui.Yes, Ui.OK);
@@ -284,7 +284,7 @@ namespace IrmClient.Tests
 		}
 
 		[Fact]
-		public void J21_TestCodeOnlyWarns()
+		public void TestCodeOnlyWarns()
 		{
 			string log = Ui.Get<TextBox>(form, "textBox1").Text;
 			Assert.Equal(new[] { "TEST CODE HERE. This Mehtod will ERASE all logged messages! Do you wish to continue?" }, Ui.Click(form, "mnuTestCode", Ui.No));
