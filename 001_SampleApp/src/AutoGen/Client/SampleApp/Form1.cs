@@ -764,7 +764,7 @@ namespace SampleApp
 		{
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				// Element is either a component or a File Indicator node (which is a primary view ID)
 				CommonTasks.DisplayTargetList(this.m_session, this.lvComponents, irmComponent.FlPlnViewID, irmComponent.FlPlnCmpntID);
 			else
@@ -791,7 +791,7 @@ namespace SampleApp
 			else
 			{
 				// File Indicator node (which is a primary view ID)
-				if(irmComponent.FlPlnCmpntDefID == -13)
+				if(irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				{
 					if(this.DeleteFilePlanView(irmComponent.FlPlnViewID, irmComponent.FlPlnViewNm))
 						this.tvFilePlan.SelectedNode.Remove();
@@ -890,7 +890,7 @@ namespace SampleApp
 				MessageBox.Show("Add View - Code under construction");
 			}
 	
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{
 				// Element is either a component or a File Indicator node (which is a primary view ID)
 
@@ -955,7 +955,7 @@ namespace SampleApp
 				MessageBox.Show("Add View - Code under construction");
 			}
 	
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{
 				string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
 
@@ -983,7 +983,7 @@ namespace SampleApp
 		private void mnuAutoGen_Click(object sender, System.EventArgs e)
 		{
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{	
 				this.Cursor = Cursors.WaitCursor;
 				autoGen(irmComponent);
@@ -1009,7 +1009,7 @@ namespace SampleApp
 			if (!bNodeSelected)
 				return;
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
-			if (irmComponent.FlPlnCmpntDefID == -13)
+			if (irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				return;
 
 			if(irmComponent.FlPlnCmpntDefID == IRMComponent.ROOT) // Root
@@ -1115,7 +1115,7 @@ namespace SampleApp
 				ListViewItem listViewItem = (ListViewItem)enumerator.Current;
 
 				IRMComponent irmComponent = (IRMComponent)listViewItem.Tag;
-				if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+				if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				{
 					string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
 					IRMFields fields = new IRMFields(retXml);
