@@ -1380,7 +1380,7 @@ namespace SampleApp
 				ListViewItem listViewItem = (ListViewItem)enumerator.Current;
 				strTaskID = (string)listViewItem.Tag;
 
-				string retXml2 = this.m_session.getBatchController().getTaskResultsByID(strTaskID, 3, 0, 0); 	// task gets results	
+				string retXml2 = this.m_session.getBatchController().getTaskResultsByID(strTaskID, (int)IRMConstants.LogTypes.RESULT_LOG, 0, 0); 	// task gets results	
 
 				IRMLifeCycleResultList irmLCRL = new IRMLifeCycleResultList(retXml2);
 				irmLCRL.AddColumn("NameFullPath");
@@ -1426,7 +1426,7 @@ namespace SampleApp
 						for(int z = irmList.Count -1; z > -1; --z )
 						{
 							int nTaskType = Convert.ToInt32(irmList.getAttributeValue(z, "Type")); // get the type of the job normally -1 is fetching
-							if ((nTaskType == 3) || (nTaskType == -1))  // and not any job
+							if ((nTaskType == (int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS) || (nTaskType == (int)IRMConstants.AsynchronousTaskType.GET_ELIGIBLE_FILE_PLAN_COMPONENTS))  // and not any job
 							{
 								if (strTaskName == irmList.Caption(z))
 									this.m_session.getBatchController().deleteFinishedTask(irmList.PrimaryKey(z));
@@ -1489,7 +1489,7 @@ namespace SampleApp
 							"<Field FlPlnCmpntAttrDefColNm=\"TransferContentDir\">" + currentTransitionContentPath + "</Field>" +
 							"<Field FlPlnCmpntAttrDefColNm=\"KeepDisposedMetaDataFlag\">" + currentKeepMetaDataValue + "</Field>" +
 							"<Field FlPlnCmpntAttrDefColNm=\"TransferMetaDataDir\">" + currentMetaDataPath + "</Field></Fields>";
-						this.m_session.getBatchController().beginTask(3, strParmXml, strTaskName, "");
+						this.m_session.getBatchController().beginTask((int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS, strParmXml, strTaskName, "");
 					}
 					catch(System.Net.WebException e1){util.logWebException(e1); break;}
 					catch(SoapException e1){util.handleSoapException(e1, false);util.showSoapException(e1); break;}
@@ -1514,7 +1514,7 @@ namespace SampleApp
 				for(int z = irmList.Count -1; z > -1; --z )
 				{
 					int nTaskType = Convert.ToInt32(irmList.getAttributeValue(z, "Type")); // get the type of the job normally -1 is fetching
-					if ((nTaskType != 3))  // and not any job
+					if ((nTaskType != (int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS))  // and not any job
 					{
 						irmList.removeItem(z);
 						continue;
@@ -1564,7 +1564,7 @@ namespace SampleApp
 				ListViewItem listItem = new ListViewItem(irmList.Caption(i));
 				
 				int taskType = Convert.ToInt32(irmList.getAttributeValue(i, "Type"));
-				if (taskType == -1)  // Only fetch
+				if (taskType == (int)IRMConstants.AsynchronousTaskType.GET_ELIGIBLE_FILE_PLAN_COMPONENTS)  // Only fetch
 				{
 					string theStatus = irmList.getAttributeValue(i, "Status");
 					int statusVal = Convert.ToInt32(theStatus);
