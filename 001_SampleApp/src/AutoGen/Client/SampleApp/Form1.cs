@@ -582,7 +582,7 @@ namespace SampleApp
 			if (viewId == 0)
 				return;
 			// Get Full path for the component
-			string fullPath = m_session.getNavigationController().getFullPathById(nFlPnCmpntId, viewId, 1);
+			string fullPath = m_session.getNavigationController().getFullPathById(nFlPnCmpntId, viewId, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			// Break up the full path to search the tree
 			string fulpathPrefix = m_session.getConfigurationController().getEngineConfigValue("sysFullPathPrefix", 0);
 			string fulpathDelimiter = m_session.getConfigurationController().getEngineConfigValue("sysFullPathLevelDelimiter", 0);
@@ -746,7 +746,7 @@ namespace SampleApp
 		}
 
 		private string getFullPath(long nFlPlnCmpntID, int nFlPlnViewID) {
-			return this.m_session.getNavigationController().getFullPathById(nFlPlnCmpntID, nFlPlnViewID, 1);
+			return this.m_session.getNavigationController().getFullPathById(nFlPlnCmpntID, nFlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 		}
 
 		private void ExecuteQuery(byte queryType)
@@ -806,7 +806,7 @@ namespace SampleApp
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
 			string strXml;
-			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, 2); 
+			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, (int)IRMConstants.QueryTypes.LIFE_CYCLE); 
 			if(savedSearchesForm.ShowDialog(this) == DialogResult.OK)
 				strXml = savedSearchesForm.XMLQuery;
 			else
@@ -819,7 +819,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, 1);
+				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
@@ -850,7 +850,7 @@ namespace SampleApp
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
 			string strXml;
-			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, 1); 
+			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, (int)IRMConstants.QueryTypes.ADVANCED); 
 			if(savedSearchesForm.ShowDialog(this) == DialogResult.OK)
 				strXml = savedSearchesForm.XMLQuery;
 			else
@@ -863,7 +863,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, 1);
+				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
