@@ -920,7 +920,7 @@ namespace SampleApp
 						defTgtId = Convert.ToInt32(strDefTgtID);
 					}
 
-					string retXml = this.m_session.getTemplateController().getNewComponent(defTgtId, 0, 0, 3);
+					string retXml = this.m_session.getTemplateController().getNewComponent(defTgtId, 0, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 
 					IRMFields fields = new IRMFields(retXml);
 					fields.hideSecurityFields();
@@ -957,7 +957,7 @@ namespace SampleApp
 	
 			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{
-				string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
+				string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 
 				IRMFields fields = new IRMFields(retXml);
 				fields.hideSecurityFields();
@@ -1117,7 +1117,7 @@ namespace SampleApp
 				IRMComponent irmComponent = (IRMComponent)listViewItem.Tag;
 				if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				{
-					string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
+					string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 					IRMFields fields = new IRMFields(retXml);
 					fields.hideSecurityFields();
 					fields.inactivateSecurityFields();

@@ -72,7 +72,7 @@ namespace com.ibm.gre
             string retXml;
             try
             {
-                retXml = session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
+                retXml = session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
             }
             catch(SoapException e){MessageBox.Show(owner, e.Message, "Server Error"); return;}
             IRMFields fields = new IRMFields(retXml);
