@@ -916,7 +916,7 @@ namespace SampleApp
 							return;
 					}
 					else{
-						string strDefTgtID = (string)irmList.PrimaryKey(0);
+						string strDefTgtID = irmList.PrimaryKey(0);
 						defTgtId = Convert.ToInt32(strDefTgtID);
 					}
 
