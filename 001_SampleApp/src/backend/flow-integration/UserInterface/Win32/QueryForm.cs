@@ -26,7 +26,7 @@ namespace com.ibm.gre
 				Line line = query.getLine(i);
 				int y = 8 + i * 26;
 				Label label = new Label();
-				label.Text = line.Caption + (line.LineType == 0 ? "" : " " + (IRMConstants.LineType)line.LineType);
+				label.Text = line.Caption + (line.LineType == (int)IRMConstants.LineType.NONE ? "" : " " + (IRMConstants.LineType)line.LineType);
 				label.Location = new Point(8, y + 3);
 				label.Size = new Size(180, 20);
 				this.pnlLines.Controls.Add(label);
