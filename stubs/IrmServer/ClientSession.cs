@@ -69,7 +69,7 @@ namespace com.ibm.gre
 		private readonly ClientSession m_session;
 		internal IrmController(ClientSession session) { m_session = session; }
 		internal long User { get { return m_session.UserId; } }
-		internal IrmModel M { get { long check = User; return m_session.Model; } }
+		internal IrmModel Model { get { long check = User; return m_session.Model; } }
 	}
 
 	public class UserController : IrmController
@@ -81,57 +81,57 @@ namespace com.ibm.gre
 	public class ConfigurationController : IrmController
 	{
 		internal ConfigurationController(ClientSession s) : base(s) { }
-		public string getEngineConfigValue(string key, int option) { return M.ConfigValue(key); }
+		public string getEngineConfigValue(string key, int option) { return Model.ConfigValue(key); }
 	}
 
 	public class FilePlanDesignController : IrmController
 	{
 		internal FilePlanDesignController(ClientSession s) : base(s) { }
 		// All seeded views are root-navigation views, so onlyRootNavigation filters nothing out.
-		public string getFilePlanViewList(bool onlyRootNavigation) { return M.ViewList(); }
-		public void deleteFilePlanView(int viewId) { M.DeleteView(viewId); }
+		public string getFilePlanViewList(bool onlyRootNavigation) { return Model.ViewList(); }
+		public void deleteFilePlanView(int viewId) { Model.DeleteView(viewId); }
 	}
 
 	public class DefinitionController : IrmController
 	{
 		internal DefinitionController(ClientSession s) : base(s) { }
-		public string getComponentDefinitionById(long defId) { return M.DefinitionXml(defId); }
+		public string getComponentDefinitionById(long defId) { return Model.DefinitionXml(defId); }
 	}
 
 	public class NavigationController : IrmController
 	{
 		internal NavigationController(ClientSession s) : base(s) { }
-		public string getFullPathById(long cmpntId, int viewId, int namingOption) { return M.FullPath(cmpntId, viewId, namingOption == 2); }
-		public string getTargetList(long viewId, long cmpntId, int start, string defFilterXml, int count, int option) { return M.TargetList((int)viewId, cmpntId, defFilterXml); }
-		public string getSavedQueryList(int queryType) { return M.SavedQueryList(queryType); }
-		public string getSavedQuery(long savedQueryId) { return M.SavedQuery(savedQueryId); }
-		public string executeQuery(string queryXml, string nameFullPath) { return M.ExecuteQuery(queryXml, nameFullPath); }
+		public string getFullPathById(long cmpntId, int viewId, int namingOption) { return Model.FullPath(cmpntId, viewId, namingOption == 2); }
+		public string getTargetList(long viewId, long cmpntId, int start, string defFilterXml, int count, int option) { return Model.TargetList((int)viewId, cmpntId, defFilterXml); }
+		public string getSavedQueryList(int queryType) { return Model.SavedQueryList(queryType); }
+		public string getSavedQuery(long savedQueryId) { return Model.SavedQuery(savedQueryId); }
+		public string executeQuery(string queryXml, string nameFullPath) { return Model.ExecuteQuery(queryXml, nameFullPath); }
 	}
 
 	public class FilePlanComponentController : IrmController
 	{
 		internal FilePlanComponentController(ClientSession s) : base(s) { }
-		public string getAllowedTargetList(long cmpntId, long viewId) { return M.AllowedTargetList(cmpntId, (int)viewId); }
-		public long addFilePlanComponent(long defTgtId, string fieldsXml, long parentId) { return M.AddComponent(defTgtId, fieldsXml, parentId); }
-		public void updateFilePlanComponent(long cmpntId, string fieldsXml) { M.UpdateComponent(cmpntId, fieldsXml); }
-		public void deleteFilePlanComponent(long cmpntId, int option) { M.DeleteComponent(cmpntId); }
-		public void addSource(long cmpntId, string parentsXml) { M.AddSource(cmpntId, parentsXml); }
-		public void removeFromSource(long cmpntId, long parentId, int parentViewId) { M.RemoveFromSource(cmpntId, parentId, parentViewId); }
+		public string getAllowedTargetList(long cmpntId, long viewId) { return Model.AllowedTargetList(cmpntId, (int)viewId); }
+		public long addFilePlanComponent(long defTgtId, string fieldsXml, long parentId) { return Model.AddComponent(defTgtId, fieldsXml, parentId); }
+		public void updateFilePlanComponent(long cmpntId, string fieldsXml) { Model.UpdateComponent(cmpntId, fieldsXml); }
+		public void deleteFilePlanComponent(long cmpntId, int option) { Model.DeleteComponent(cmpntId); }
+		public void addSource(long cmpntId, string parentsXml) { Model.AddSource(cmpntId, parentsXml); }
+		public void removeFromSource(long cmpntId, long parentId, int parentViewId) { Model.RemoveFromSource(cmpntId, parentId, parentViewId); }
 	}
 
 	public class TemplateController : IrmController
 	{
 		internal TemplateController(ClientSession s) : base(s) { }
-		public string getNewComponent(long defTgtId, int a, int b, int options) { return M.NewComponentFields(defTgtId); }
-		public string getFilePlanComponent(long cmpntId, int a, int options) { return M.ComponentFields(cmpntId); }
+		public string getNewComponent(long defTgtId, int a, int b, int options) { return Model.NewComponentFields(defTgtId); }
+		public string getFilePlanComponent(long cmpntId, int a, int options) { return Model.ComponentFields(cmpntId); }
 	}
 
 	public class BatchController : IrmController
 	{
 		internal BatchController(ClientSession s) : base(s) { }
-		public string beginTask(int taskType, string paramsXml, string taskName, string description) { return M.BeginTask(User, taskType, paramsXml, taskName); }
-		public string getTaskList(long userId) { return M.TaskList(userId); }
-		public string getTaskResultsByID(string taskId, int logType, int start, int count) { return M.TaskResults(taskId, logType); }
-		public void deleteFinishedTask(string taskId) { M.DeleteTask(taskId); }
+		public string beginTask(int taskType, string paramsXml, string taskName, string description) { return Model.BeginTask(User, taskType, paramsXml, taskName); }
+		public string getTaskList(long userId) { return Model.TaskList(userId); }
+		public string getTaskResultsByID(string taskId, int logType, int start, int count) { return Model.TaskResults(taskId, logType); }
+		public void deleteFinishedTask(string taskId) { Model.DeleteTask(taskId); }
 	}
 }
