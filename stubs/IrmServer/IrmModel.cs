@@ -20,7 +20,7 @@ namespace com.ibm.gre
 	{
 		class Attr { public string Col, Caption; public int Typ, Max, Ctrl = 1; public bool Mandatory, ReadOnly; }
 		class Def { public int Id, ViewId; public string Name; public byte Typ; public Attr[] Attrs; public (string Name, int Days)[] Phases; }
-		class Cmp { public long Id; public Def Def; public Dictionary<string, string> F; public List<(long P, int V)> Links = new List<(long P, int V)>(); public int Phase; public DateTime PhaseDt; }
+		class Cmp { public long Id; public Def Def; public Dictionary<string, string> Values; public List<(long P, int V)> Links = new List<(long P, int V)>(); public int Phase; public DateTime PhaseDt; }
 		class Task { public string Id, Name; public int Type, Status; public long User; public DateTime Start, StatusTime; public Dictionary<int, string> Logs = new Dictionary<int, string>(); }
 
 		static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
@@ -120,7 +120,7 @@ namespace com.ibm.gre
 				new XElement("Data", new XElement("List", rows))));
 		}
 		static string Stamp(DateTime d) { return d.ToString("yyyy-MM-dd HH:mm:ss", Inv); }
-		static string Val(Cmp c, string col) { string v; return c.F.TryGetValue(col, out v) ? v : ""; }
+		static string Val(Cmp c, string col) { string v; return c.Values.TryGetValue(col, out v) ? v : ""; }
 		static string FieldVal(XElement e, string col)
 		{
 			return e.Elements("Field").Where(f => (string)f.Attribute("FlPlnCmpntAttrDefColNm") == col).Select(f => f.Value).FirstOrDefault() ?? "";
@@ -247,8 +247,8 @@ namespace com.ibm.gre
 		internal string ComponentFields(long cmpntId)
 		{
 			Cmp c = GetCmp(cmpntId);
-			c.F["LastRtrvDt"] = Stamp(DateTime.Now);
-			return FieldsXml(c.Def, c.F);
+			c.Values["LastRtrvDt"] = Stamp(DateTime.Now);
+			return FieldsXml(c.Def, c.Values);
 		}
 		// Checks the sent fields against the definition and returns the new values (RowVrsn bumped).
 		static Dictionary<string, string> Apply(Def d, Dictionary<string, string> old, string fieldsXml, bool isNew)
@@ -274,7 +274,7 @@ namespace com.ibm.gre
 			int parentDef = parentId == 0 ? 0 : GetCmp(parentId).Def.Id;
 			var rel = m_rels.Where(r => r.Src == parentDef && r.Tgt == d.Id).ToList();
 			if (rel.Count == 0) throw Fault("A " + d.Name + " cannot be added here");
-			var c = new Cmp { Id = ++m_lastId, Def = d, F = f, PhaseDt = added };
+			var c = new Cmp { Id = ++m_lastId, Def = d, Values = f, PhaseDt = added };
 			c.Links.Add((parentId, rel[0].View));
 			f["FlPlnCmpntID"] = c.Id.ToString(Inv);
 			f["LastAddtnDt"] = Stamp(added);
@@ -289,7 +289,7 @@ namespace com.ibm.gre
 		internal void UpdateComponent(long cmpntId, string fieldsXml)
 		{
 			Cmp c = GetCmp(cmpntId);
-			c.F = Apply(c.Def, c.F, fieldsXml, false);
+			c.Values = Apply(c.Def, c.Values, fieldsXml, false);
 		}
 		internal void DeleteComponent(long cmpntId)
 		{
