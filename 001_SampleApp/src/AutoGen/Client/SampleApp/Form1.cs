@@ -582,7 +582,7 @@ namespace SampleApp
 			if (viewId == 0)
 				return;
 			// Get Full path for the component
-			string fullPath = m_session.getNavigationController().getFullPathById(nFlPnCmpntId, viewId, 1);
+			string fullPath = m_session.getNavigationController().getFullPathById(nFlPnCmpntId, viewId, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			// Break up the full path to search the tree
 			string fulpathPrefix = m_session.getConfigurationController().getEngineConfigValue("sysFullPathPrefix", 0);
 			string fulpathDelimiter = m_session.getConfigurationController().getEngineConfigValue("sysFullPathLevelDelimiter", 0);
@@ -746,7 +746,7 @@ namespace SampleApp
 		}
 
 		private string getFullPath(long nFlPlnCmpntID, int nFlPlnViewID) {
-			return this.m_session.getNavigationController().getFullPathById(nFlPlnCmpntID, nFlPlnViewID, 1);
+			return this.m_session.getNavigationController().getFullPathById(nFlPlnCmpntID, nFlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 		}
 
 		private void ExecuteQuery(byte queryType)
@@ -764,7 +764,7 @@ namespace SampleApp
 		{
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				// Element is either a component or a File Indicator node (which is a primary view ID)
 				CommonTasks.DisplayTargetList(this.m_session, this.lvComponents, irmComponent.FlPlnViewID, irmComponent.FlPlnCmpntID);
 			else
@@ -791,7 +791,7 @@ namespace SampleApp
 			else
 			{
 				// File Indicator node (which is a primary view ID)
-				if(irmComponent.FlPlnCmpntDefID == -13)
+				if(irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				{
 					if(this.DeleteFilePlanView(irmComponent.FlPlnViewID, irmComponent.FlPlnViewNm))
 						this.tvFilePlan.SelectedNode.Remove();
@@ -806,7 +806,7 @@ namespace SampleApp
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
 			string strXml;
-			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, 2); 
+			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, (int)IRMConstants.QueryTypes.LIFE_CYCLE); 
 			if(savedSearchesForm.ShowDialog(this) == DialogResult.OK)
 				strXml = savedSearchesForm.XMLQuery;
 			else
@@ -819,7 +819,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, 1);
+				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
@@ -850,7 +850,7 @@ namespace SampleApp
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
 			m_lastSelectedNode = tvFilePlan.SelectedNode;
 			string strXml;
-			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, 1); 
+			SavedSearchesForm savedSearchesForm = new SavedSearchesForm(this.m_session, (int)IRMConstants.QueryTypes.ADVANCED); 
 			if(savedSearchesForm.ShowDialog(this) == DialogResult.OK)
 				strXml = savedSearchesForm.XMLQuery;
 			else
@@ -863,7 +863,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, 1);
+				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
@@ -890,7 +890,7 @@ namespace SampleApp
 				MessageBox.Show("Add View - Code under construction");
 			}
 	
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{
 				// Element is either a component or a File Indicator node (which is a primary view ID)
 
@@ -916,11 +916,11 @@ namespace SampleApp
 							return;
 					}
 					else{
-						string strDefTgtID = (string)irmList.PrimaryKey(0);
+						string strDefTgtID = irmList.PrimaryKey(0);
 						defTgtId = Convert.ToInt32(strDefTgtID);
 					}
 
-					string retXml = this.m_session.getTemplateController().getNewComponent(defTgtId, 0, 0, 3);
+					string retXml = this.m_session.getTemplateController().getNewComponent(defTgtId, 0, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 
 					IRMFields fields = new IRMFields(retXml);
 					fields.hideSecurityFields();
@@ -955,9 +955,9 @@ namespace SampleApp
 				MessageBox.Show("Add View - Code under construction");
 			}
 	
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{
-				string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
+				string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 
 				IRMFields fields = new IRMFields(retXml);
 				fields.hideSecurityFields();
@@ -983,7 +983,7 @@ namespace SampleApp
 		private void mnuAutoGen_Click(object sender, System.EventArgs e)
 		{
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
-			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+			if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 			{	
 				this.Cursor = Cursors.WaitCursor;
 				autoGen(irmComponent);
@@ -1009,7 +1009,7 @@ namespace SampleApp
 			if (!bNodeSelected)
 				return;
 			IRMComponent irmComponent = (IRMComponent)tvFilePlan.SelectedNode.Tag;
-			if (irmComponent.FlPlnCmpntDefID == -13)
+			if (irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				return;
 
 			if(irmComponent.FlPlnCmpntDefID == IRMComponent.ROOT) // Root
@@ -1115,9 +1115,9 @@ namespace SampleApp
 				ListViewItem listViewItem = (ListViewItem)enumerator.Current;
 
 				IRMComponent irmComponent = (IRMComponent)listViewItem.Tag;
-				if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == -13)
+				if(irmComponent.FlPlnCmpntDefID > 0 || irmComponent.FlPlnCmpntDefID == (int)IRMConstants.ComponentDefinitionTypes.FILE_PLAN_VIEW)
 				{
-					string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, 3);
+					string retXml = this.m_session.getTemplateController().getFilePlanComponent(irmComponent.FlPlnCmpntID, 0, (int)IRMConstants.TemplateOptions.EXPAND_LISTS_AND_PROFILE_FIELDS);
 					IRMFields fields = new IRMFields(retXml);
 					fields.hideSecurityFields();
 					fields.inactivateSecurityFields();
@@ -1380,7 +1380,7 @@ namespace SampleApp
 				ListViewItem listViewItem = (ListViewItem)enumerator.Current;
 				strTaskID = (string)listViewItem.Tag;
 
-				string retXml2 = this.m_session.getBatchController().getTaskResultsByID(strTaskID, 3, 0, 0); 	// task gets results	
+				string retXml2 = this.m_session.getBatchController().getTaskResultsByID(strTaskID, (int)IRMConstants.LogTypes.RESULT_LOG, 0, 0); 	// task gets results	
 
 				IRMLifeCycleResultList irmLCRL = new IRMLifeCycleResultList(retXml2);
 				irmLCRL.AddColumn("NameFullPath");
@@ -1426,7 +1426,7 @@ namespace SampleApp
 						for(int z = irmList.Count -1; z > -1; --z )
 						{
 							int nTaskType = Convert.ToInt32(irmList.getAttributeValue(z, "Type")); // get the type of the job normally -1 is fetching
-							if ((nTaskType == 3) || (nTaskType == -1))  // and not any job
+							if ((nTaskType == (int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS) || (nTaskType == (int)IRMConstants.AsynchronousTaskType.GET_ELIGIBLE_FILE_PLAN_COMPONENTS))  // and not any job
 							{
 								if (strTaskName == irmList.Caption(z))
 									this.m_session.getBatchController().deleteFinishedTask(irmList.PrimaryKey(z));
@@ -1489,7 +1489,7 @@ namespace SampleApp
 							"<Field FlPlnCmpntAttrDefColNm=\"TransferContentDir\">" + currentTransitionContentPath + "</Field>" +
 							"<Field FlPlnCmpntAttrDefColNm=\"KeepDisposedMetaDataFlag\">" + currentKeepMetaDataValue + "</Field>" +
 							"<Field FlPlnCmpntAttrDefColNm=\"TransferMetaDataDir\">" + currentMetaDataPath + "</Field></Fields>";
-						this.m_session.getBatchController().beginTask(3, strParmXml, strTaskName, "");
+						this.m_session.getBatchController().beginTask((int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS, strParmXml, strTaskName, "");
 					}
 					catch(System.Net.WebException e1){util.logWebException(e1); break;}
 					catch(SoapException e1){util.handleSoapException(e1, false);util.showSoapException(e1); break;}
@@ -1514,7 +1514,7 @@ namespace SampleApp
 				for(int z = irmList.Count -1; z > -1; --z )
 				{
 					int nTaskType = Convert.ToInt32(irmList.getAttributeValue(z, "Type")); // get the type of the job normally -1 is fetching
-					if ((nTaskType != 3))  // and not any job
+					if ((nTaskType != (int)IRMConstants.AsynchronousTaskType.TRANSITION_FILE_PLAN_COMPONENTS))  // and not any job
 					{
 						irmList.removeItem(z);
 						continue;
@@ -1564,7 +1564,7 @@ namespace SampleApp
 				ListViewItem listItem = new ListViewItem(irmList.Caption(i));
 				
 				int taskType = Convert.ToInt32(irmList.getAttributeValue(i, "Type"));
-				if (taskType == -1)  // Only fetch
+				if (taskType == (int)IRMConstants.AsynchronousTaskType.GET_ELIGIBLE_FILE_PLAN_COMPONENTS)  // Only fetch
 				{
 					string theStatus = irmList.getAttributeValue(i, "Status");
 					int statusVal = Convert.ToInt32(theStatus);
