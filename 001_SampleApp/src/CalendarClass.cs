@@ -91,15 +91,15 @@ namespace SampleApp
 									{
 										dtval=d.Attribute("Date").Value.ToString();
 									
-										string year=cal_year();
-										string month_val=datePicker.Date.Day.ToString();
-										if(month_val.Length==2)
+										string month=cal_month();
+										string day_val=datePicker.Date.Day.ToString();
+										if(day_val.Length==2)
 										{
-											dateval=datePicker.Date.Day+" "+year+" "+datePicker.Date.Year;
+											dateval=datePicker.Date.Day+" "+month+" "+datePicker.Date.Year;
 										}
 										else
 										{
-											dateval="0"+datePicker.Date.Day+" "+year+" "+datePicker.Date.Year;
+											dateval="0"+datePicker.Date.Day+" "+month+" "+datePicker.Date.Year;
 										}
 										if(dtval.Equals(dateval))
 										{
@@ -121,16 +121,16 @@ namespace SampleApp
 									if (d.Name.LocalName.ToString()=="Row") 
 									{
 										dtval=d.Attribute("Date").Value.ToString();
-										string year=cal_year();
-										string month_val=datePicker.Date.Day.ToString();
+										string month=cal_month();
+										string day_val=datePicker.Date.Day.ToString();
 										
-										if(month_val.Length==2)
+										if(day_val.Length==2)
 										{
-											dateval=datePicker.Date.Day+" "+year+" "+datePicker.Date.Year;
+											dateval=datePicker.Date.Day+" "+month+" "+datePicker.Date.Year;
 										}
 										else
 										{
-											dateval="0"+datePicker.Date.Day+" "+year+" "+datePicker.Date.Year;
+											dateval="0"+datePicker.Date.Day+" "+month+" "+datePicker.Date.Year;
 										}
 										if(dateval==dtval)
 										{
@@ -297,7 +297,7 @@ namespace SampleApp
 			
 		
 		}
-		private string cal_year()
+		private string cal_month()
 		{
 			month_val=datePicker.Date.Month.ToString();
 			switch(month_val)
