@@ -98,19 +98,19 @@ namespace SampleApp
             int year = DateTime.Now.Year;
             date_val = day_val + " " + month + " " + year;
             DayOfWeek weekd = DateTime.Now.DayOfWeek;
-            var moonasm = typeof(ParsingClass).GetTypeInfo().Assembly;
-            using Stream moonstrm = moonasm.GetManifestResourceStream("SampleApp.Mumbai.xml");
-            using var moonmoon = XmlReader.Create(moonstrm);
-            moonmoon.MoveToContent();
+            var assembly = typeof(ParsingClass).GetTypeInfo().Assembly;
+            using Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+            using var reader = XmlReader.Create(stream);
+            reader.MoveToContent();
             tipdata = new Tips();
             tipmoon = new Tips();
-            while (moonmoon.Read())
+            while (reader.Read())
             {
-                while (moonmoon.NodeType == XmlNodeType.Element && (moonmoon.Name == "PanchangSecondPage" || moonmoon.Name == "PanchangFirstPage"))
+                while (reader.NodeType == XmlNodeType.Element && (reader.Name == "PanchangSecondPage" || reader.Name == "PanchangFirstPage"))
                 {
-                    if (moonmoon.Name == "PanchangSecondPage")
+                    if (reader.Name == "PanchangSecondPage")
                     {
-                        XElement el = XNode.ReadFrom(moonmoon) as XElement;
+                        XElement el = XNode.ReadFrom(reader) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
                         IEnumerable<XElement> elements = doc.Descendants();
@@ -136,9 +136,9 @@ namespace SampleApp
                             }
                         }
                     }
-                    if (moonmoon.Name == "PanchangFirstPage")
+                    if (reader.Name == "PanchangFirstPage")
                     {
-                        XElement el = XNode.ReadFrom(moonmoon) as XElement;
+                        XElement el = XNode.ReadFrom(reader) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
                         IEnumerable<XElement> elements = doc.Descendants();
