@@ -11,9 +11,9 @@ namespace SampleApp
 			
 
 		}
-		public List<string> datat = new List<string>();
-		public List<string> nakshatra_data = new List<string>();
-		public List<string> vaar_data = new List<string>();
+		public List<string> maasa_data = new List<string>();
+		public List<string> tithi_data = new List<string>();
+		public List<string> paksha_data = new List<string>();
 
 		public List<string> sunzodiac_data = new List<string>();
 		public List<string> moonzodiac_data = new List<string>();

@@ -121,9 +121,9 @@ namespace SampleApp
                             {
                                 var first = element.FirstAttribute.ToString();
                                 var sec = "Date=\"" + date_val.ToString() + "\"";
-                                tipdata.datat.Add(element.Attribute("AmaantMaasa").Value.ToString());
-                                tipdata.nakshatra_data.Add(element.Attribute("Tithi").Value.ToString());
-                                tipdata.vaar_data.Add(element.Attribute("Paksha").Value.ToString());
+                                tipdata.maasa_data.Add(element.Attribute("AmaantMaasa").Value.ToString());
+                                tipdata.tithi_data.Add(element.Attribute("Tithi").Value.ToString());
+                                tipdata.paksha_data.Add(element.Attribute("Paksha").Value.ToString());
                                 tipdata.date_data.Add(element.Attribute("Date").Value.ToString());
                                 tipdata.week_data.Add(element.Attribute("Weekday").Value.ToString());
                                 if (first == sec)
@@ -175,22 +175,22 @@ namespace SampleApp
             };
             lbl_tithi_val = new Label()
             {
-                Text = "Month:" + tipdata.datat[ctr],
+                Text = "Month:" + tipdata.maasa_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
             };
-            variable_class.tithi = tipdata.datat[ctr];
+            variable_class.tithi = tipdata.maasa_data[ctr];
             lbl_nakshatra_val = new Label()
             {
-                Text = "Tithi:" + tipdata.nakshatra_data[ctr],
+                Text = "Tithi:" + tipdata.tithi_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
             };
             lbl_vaar_val = new Label()
             {
-                Text = "Paksha:" + tipdata.vaar_data[ctr],
+                Text = "Paksha:" + tipdata.paksha_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
@@ -400,9 +400,9 @@ namespace SampleApp
             if (ctr <= 0 || crt_moon <= 0)
                 return;
             ctr--;
-            lbl_tithi_val.Text = "Month:" + tipdata.datat[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.nakshatra_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.vaar_data[ctr];
+            lbl_tithi_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_nakshatra_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_vaar_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon--;
             display_moon();
@@ -415,9 +415,9 @@ namespace SampleApp
             if (ctr >= tipdata.date_data.Count - 1 || crt_moon >= tipmoon.amantithi.Count - 1)
                 return;
             ctr++;
-            lbl_tithi_val.Text = "Month:" + tipdata.datat[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.nakshatra_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.vaar_data[ctr];
+            lbl_tithi_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_nakshatra_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_vaar_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon++;
             display_moon();
