@@ -18,7 +18,7 @@ namespace SampleApp
         public static string date_val;
         string day_val;
         int count = 0, ctr, count_moon = 0, crt_moon;
-        Label lbl_tithi_val, lbl_nakshatra_val, lbl_vaar_val, lbl_moon_zodiac_val, lbl_sun_zodiac_val,todays_date,lbl_weekday;
+        Label lbl_month_val, lbl_tithi_val, lbl_paksha_val, lbl_moon_zodiac_val, lbl_sun_zodiac_val,todays_date,lbl_weekday;
         public ParsingClass()
         {
             this.BackgroundImage = "newbg.png";
@@ -173,7 +173,7 @@ namespace SampleApp
                 Text = weekd.ToString(),
                 TextColor = Color.White,
             };
-            lbl_tithi_val = new Label()
+            lbl_month_val = new Label()
             {
                 Text = "Month:" + tipdata.maasa_data[ctr],
                 TextColor = Color.White,
@@ -181,14 +181,14 @@ namespace SampleApp
                 LineBreakMode = LineBreakMode.WordWrap
             };
             variable_class.tithi = tipdata.maasa_data[ctr];
-            lbl_nakshatra_val = new Label()
+            lbl_tithi_val = new Label()
             {
                 Text = "Tithi:" + tipdata.tithi_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
             };
-            lbl_vaar_val = new Label()
+            lbl_paksha_val = new Label()
             {
                 Text = "Paksha:" + tipdata.paksha_data[ctr],
                 TextColor = Color.White,
@@ -249,9 +249,9 @@ namespace SampleApp
             details.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             details.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             details.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
-            details.Children.Add(lbl_tithi_val, 0, 0);
-            details.Children.Add(lbl_nakshatra_val, 0, 1);
-            details.Children.Add(lbl_vaar_val, 0, 2);
+            details.Children.Add(lbl_month_val, 0, 0);
+            details.Children.Add(lbl_tithi_val, 0, 1);
+            details.Children.Add(lbl_paksha_val, 0, 2);
             details.WidthRequest = variable_class.width;
             details.BackgroundColor = new Color(6, 15, 168, 0.1);
             details.HeightRequest = 130;
@@ -400,9 +400,9 @@ namespace SampleApp
             if (ctr <= 0 || crt_moon <= 0)
                 return;
             ctr--;
-            lbl_tithi_val.Text = "Month:" + tipdata.maasa_data[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
+            lbl_month_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_tithi_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_paksha_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon--;
             display_moon();
@@ -415,9 +415,9 @@ namespace SampleApp
             if (ctr >= tipdata.date_data.Count - 1 || crt_moon >= tipmoon.amantithi.Count - 1)
                 return;
             ctr++;
-            lbl_tithi_val.Text = "Month:" + tipdata.maasa_data[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
+            lbl_month_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_tithi_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_paksha_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon++;
             display_moon();
