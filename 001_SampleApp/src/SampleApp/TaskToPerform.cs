@@ -39,8 +39,8 @@ namespace SampleApp {
 			string[] files = Directory.GetFiles(path, "*.*");
 			int count = files.Length;
 			int counter = 1;
-			foreach (Object obj in files) {
-				FileProcessing f = new FileProcessing(obj.ToString());
+			foreach (string file in files) {
+				FileProcessing f = new FileProcessing(file);
 				f.StatusEvent += This_StatusEvent;
 				f.Processing();
 				if (progressValueChange != null) {

@@ -126,8 +126,8 @@ namespace SampleApp
 								imgbox.Source = ImageSource.FromFile ("tick.png");
 								pradoshdate = blogLabel.Text ;
 								arr = pradoshdate.Split(' ');
-								variable_class.day_v = int.Parse (arr [0] as string);
-								variable_class.year_v = int.Parse (arr [2] as string);
+								variable_class.day_v = int.Parse (arr [0]);
+								variable_class.year_v = int.Parse (arr [2]);
 								variable_class.month_v = calculate_month();
 								variable_class.message = "Pradosha" ;
 
