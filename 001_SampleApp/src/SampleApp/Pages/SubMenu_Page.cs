@@ -666,32 +666,32 @@ namespace SampleApp
 
 
 
-					Image devi_dasha = new Image {
+					Image devi_shaktipeeth = new Image {
 						Source = ImageSource.FromFile ("shaktipeeths.png"),
 						 WidthRequest=100, HeightRequest=100
 					};
 
 
 
-					var DeviDasha = new TapGestureRecognizer ();
-					DeviDasha.TappedCallback +=async  (s, e) => {
+					var DeviShaktipeeth = new TapGestureRecognizer ();
+					DeviShaktipeeth.TappedCallback +=async  (s, e) => {
 						variable_class.subindex=45;
 						await Navigation.PushModalAsync (new info ());
 
 
 					};
-					devi_dasha.GestureRecognizers.Add (DeviDasha);
+					devi_shaktipeeth.GestureRecognizers.Add (DeviShaktipeeth);
 
-					grid.Children.Add (devi_dasha, 0,4);
+					grid.Children.Add (devi_shaktipeeth, 0,4);
 
-					Label devi_dasha_lbl = new Label {
+					Label devi_shaktipeeth_lbl = new Label {
 						Text = "Shaktipeeths",
 						 TextColor = Color.White,
 						HorizontalOptions = LayoutOptions.Center,
 						 Font = Font.SystemFontOfSize(18)
 					};
 
-					grid.Children.Add (devi_dasha_lbl, 0,5);
+					grid.Children.Add (devi_shaktipeeth_lbl, 0,5);
 				}
 			}
 
