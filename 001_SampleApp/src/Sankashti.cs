@@ -66,9 +66,9 @@ namespace SampleApp
 					XDocument xa = XDocument.Parse (str);
 
 
-					IEnumerable<XElement> indiaelements = xa.Descendants ();
+					IEnumerable<XElement> elements = xa.Descendants ();
 
-					foreach (XElement element in indiaelements) {
+					foreach (XElement element in elements) {
 
 						if (element.Name.LocalName.ToString() == "Row"){
 							tipdata1.sankashti.Add(element.Attribute("Vishesha").Value.ToString());
