@@ -74,10 +74,10 @@ namespace SampleApp
 								if (d.Name.LocalName.ToString()=="Row") 
 								{ 
 									tipdata1.ekadashi.Add(d.Attribute("PaurnimaantTithi").Value.ToString());
-									string ekadashi_array=tipdata1.ekadashi[count];
-									string[] arry_val=ekadashi_array.Split(' ');
+									string tithi=tipdata1.ekadashi[count];
+									string[] words=tithi.Split(' ');
 									
-									if(arry_val[2]=="Ashtami")
+									if(words[2]=="Ashtami")
 									{
 										tipdata1.datalist.Add(d.Attribute("Date").Value.ToString());
 										tipdata1.weekday.Add(d.Attribute("Weekday").Value.ToString());
