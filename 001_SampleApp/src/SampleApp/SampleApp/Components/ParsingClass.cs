@@ -431,9 +431,9 @@ namespace SampleApp
             arr = moon.Split(' ');
             if (arr[1] == "Krishna")
             {
-                var first = arr[2];
+                var tithi = arr[2];
 
-                switch (first)
+                switch (tithi)
                 {
                     case "Pratipada":
                         moonsrc = "onea.png";
@@ -486,8 +486,8 @@ namespace SampleApp
             }
             if (arr[1] == "Shukla")
             {
-                var last = arr[2];
-                switch (last)
+                var tithi = arr[2];
+                switch (tithi)
                 {
                     case "Pratipada":
                         moonsrc = "one.png";
