@@ -153,7 +153,7 @@ namespace SampleApp
 								
 							};
 							imgbox.GestureRecognizers.Add(tap);
-							var cell=new ViewCell{
+							return new ViewCell{
 								View = new StackLayout {
 									Orientation = StackOrientation.Horizontal,
 									Children = {
@@ -169,7 +169,6 @@ namespace SampleApp
 							};
 							
 							
-							return cell;
 						}),
 
 					}; 

@@ -148,7 +148,7 @@ namespace SampleApp
 						imgbox.GestureRecognizers.Add(imagetapped);
 
 
-						var viewCell = new ViewCell
+						return new ViewCell
 						{
 							View = new StackLayout
 							{
@@ -162,7 +162,6 @@ namespace SampleApp
 								Padding = new Thickness(0, 5)
 											
 							}};
-						return viewCell ;
 					})};
 
 			var okbutton = new Button { Text = "Set Alarm", WidthRequest = 50, HeightRequest = 50 };

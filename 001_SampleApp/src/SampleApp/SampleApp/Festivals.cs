@@ -117,7 +117,7 @@ namespace SampleApp
 					blogLabel.SetBinding (Label.TextProperty, "txt");
 					blogLabel1.SetBinding (Label.TextProperty, "weekd");
 
-					var viewCell = new ViewCell
+					return new ViewCell
 					{
 						View = new StackLayout
 						{
@@ -128,7 +128,6 @@ namespace SampleApp
 							Padding = new Thickness(0, 5)
 
 						}};
-					return viewCell ;
 				}) };
 			mylist.HasUnevenRows = true ;
 

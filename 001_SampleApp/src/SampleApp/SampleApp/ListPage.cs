@@ -140,7 +140,7 @@ namespace SampleApp
 						imgbox.GestureRecognizers.Add(imagetapped);
 
 
-						var viewCell = new ViewCell
+						return new ViewCell
 						{
 							View = new StackLayout
 							{
@@ -154,7 +154,6 @@ namespace SampleApp
 								Padding = new Thickness(0, 5)
 
 							}};
-						return viewCell ;
 					})};
 
 			StackLayout st1 = new StackLayout ();
