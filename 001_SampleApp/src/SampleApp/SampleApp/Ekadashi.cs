@@ -72,9 +72,9 @@ namespace SampleApp
 						//check to ensure that the node is of the type <Row>
 						if (items.Name.LocalName.ToString () == "Row"){
 							tipdata1.ekadashi.Add(items.Attribute("PaurnimaantTithi").Value.ToString());
-							var val = tipdata1.ekadashi[index] ;
-							var val2 = val.Split (' ');
-							if(val2[2] == "Ekaadashi") {
+							var tithi = tipdata1.ekadashi[index] ;
+							var words = tithi.Split (' ');
+							if(words[2] == "Ekaadashi") {
 								tipdata1.datalist.Add(items.Attribute("Date").Value.ToString());
 								tipdata1.weekday.Add(items.Attribute("Weekday").Value.ToString());
 							}
