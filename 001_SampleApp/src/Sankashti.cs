@@ -41,9 +41,9 @@ namespace SampleApp
 			};
 
 			g.BackgroundColor = Color.FromHex ("0864b3");
-			var fontnamelbl = new Label {WidthRequest = variable_class.width, HeightRequest= variable_class.firstside_width-110, Font = Font.SystemFontOfSize (25), TextColor= Color.White,Text = "Sankashti" };
+			var title_lbl = new Label {WidthRequest = variable_class.width, HeightRequest= variable_class.firstside_width-110, Font = Font.SystemFontOfSize (25), TextColor= Color.White,Text = "Sankashti" };
 
-			g.Children.Add (fontnamelbl, 0, 0);
+			g.Children.Add (title_lbl, 0, 0);
 
 			BackgroundImage = "newbg.png";
 
@@ -72,8 +72,8 @@ namespace SampleApp
 
 						if (element.Name.LocalName.ToString() == "Row"){
 							tipdata1.sankashti.Add(element.Attribute("Vishesha").Value.ToString());
-							String s1 = tipdata1.sankashti [count];
-							String[] words=s1.Split (' ');
+							String vishesha = tipdata1.sankashti [count];
+							String[] words=vishesha.Split (' ');
 
 							if(words[0]=="Sankashta" && words[1]=="Chaturthi"){
 								tipdata1.datalist.Add(element.Attribute("Date").Value.ToString());
