@@ -72,9 +72,9 @@ namespace SampleApp
 						//check to ensure that the node is of the type <Row>
 						if (items.Name.LocalName.ToString () == "Row"){
 							tipdata1.ekadashi.Add(items.Attribute("PaurnimaantTithi").Value.ToString());
-							var val = tipdata1.ekadashi[index] ;
-							var val2 = val.Split (' ');
-							if(val2[2] == "Ekaadashi") {
+							var tithi = tipdata1.ekadashi[index] ;
+							var words = tithi.Split (' ');
+							if(words[2] == "Ekaadashi") {
 								tipdata1.datalist.Add(items.Attribute("Date").Value.ToString());
 								tipdata1.weekday.Add(items.Attribute("Weekday").Value.ToString());
 							}
@@ -134,8 +134,8 @@ namespace SampleApp
 								imgbox.Source = ImageSource.FromFile ("tick.png");
 								pradoshdate = blogLabel.Text ;
 								arr = pradoshdate.Split(' ');
-								variable_class.day_v = int.Parse (arr [0] as string);
-								variable_class.year_v = int.Parse (arr [2] as string);
+								variable_class.day_v = int.Parse (arr [0]);
+								variable_class.year_v = int.Parse (arr [2]);
 								variable_class.month_v = calculate_month();
 								variable_class.message = "Ekaadashi" ;
 
@@ -148,7 +148,7 @@ namespace SampleApp
 						imgbox.GestureRecognizers.Add(imagetapped);
 
 
-						var viewCell = new ViewCell
+						return new ViewCell
 						{
 							View = new StackLayout
 							{
@@ -162,7 +162,6 @@ namespace SampleApp
 								Padding = new Thickness(0, 5)
 											
 							}};
-						return viewCell ;
 					})};
 
 			var okbutton = new Button { Text = "Set Alarm", WidthRequest = 50, HeightRequest = 50 };

@@ -18,7 +18,7 @@ namespace SampleApp
         public static string date_val;
         string day_val;
         int count = 0, ctr, count_moon = 0, crt_moon;
-        Label lbl_tithi_val, lbl_nakshatra_val, lbl_vaar_val, lbl_moon_zodiac_val, lbl_sun_zodiac_val,todays_date,lbl_weekday;
+        Label lbl_month_val, lbl_tithi_val, lbl_paksha_val, lbl_moon_zodiac_val, lbl_sun_zodiac_val,todays_date,lbl_weekday;
         public ParsingClass()
         {
             this.BackgroundImage = "newbg.png";
@@ -98,19 +98,19 @@ namespace SampleApp
             int year = DateTime.Now.Year;
             date_val = day_val + " " + month + " " + year;
             DayOfWeek weekd = DateTime.Now.DayOfWeek;
-            var moonasm = typeof(ParsingClass).GetTypeInfo().Assembly;
-            using Stream moonstrm = moonasm.GetManifestResourceStream("SampleApp.Mumbai.xml");
-            using var moonmoon = XmlReader.Create(moonstrm);
-            moonmoon.MoveToContent();
+            var assembly = typeof(ParsingClass).GetTypeInfo().Assembly;
+            using Stream stream = assembly.GetManifestResourceStream("SampleApp.Mumbai.xml");
+            using var reader = XmlReader.Create(stream);
+            reader.MoveToContent();
             tipdata = new Tips();
             tipmoon = new Tips();
-            while (moonmoon.Read())
+            while (reader.Read())
             {
-                while (moonmoon.NodeType == XmlNodeType.Element && (moonmoon.Name == "PanchangSecondPage" || moonmoon.Name == "PanchangFirstPage"))
+                while (reader.NodeType == XmlNodeType.Element && (reader.Name == "PanchangSecondPage" || reader.Name == "PanchangFirstPage"))
                 {
-                    if (moonmoon.Name == "PanchangSecondPage")
+                    if (reader.Name == "PanchangSecondPage")
                     {
-                        XElement el = XNode.ReadFrom(moonmoon) as XElement;
+                        XElement el = XNode.ReadFrom(reader) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
                         IEnumerable<XElement> elements = doc.Descendants();
@@ -121,9 +121,9 @@ namespace SampleApp
                             {
                                 var first = element.FirstAttribute.ToString();
                                 var sec = "Date=\"" + date_val.ToString() + "\"";
-                                tipdata.datat.Add(element.Attribute("AmaantMaasa").Value.ToString());
-                                tipdata.nakshatra_data.Add(element.Attribute("Tithi").Value.ToString());
-                                tipdata.vaar_data.Add(element.Attribute("Paksha").Value.ToString());
+                                tipdata.maasa_data.Add(element.Attribute("AmaantMaasa").Value.ToString());
+                                tipdata.tithi_data.Add(element.Attribute("Tithi").Value.ToString());
+                                tipdata.paksha_data.Add(element.Attribute("Paksha").Value.ToString());
                                 tipdata.date_data.Add(element.Attribute("Date").Value.ToString());
                                 tipdata.week_data.Add(element.Attribute("Weekday").Value.ToString());
                                 if (first == sec)
@@ -136,9 +136,9 @@ namespace SampleApp
                             }
                         }
                     }
-                    if (moonmoon.Name == "PanchangFirstPage")
+                    if (reader.Name == "PanchangFirstPage")
                     {
-                        XElement el = XNode.ReadFrom(moonmoon) as XElement;
+                        XElement el = XNode.ReadFrom(reader) as XElement;
                         String s = el.ToString();
                         XDocument doc = XDocument.Parse(s);
                         IEnumerable<XElement> elements = doc.Descendants();
@@ -173,24 +173,24 @@ namespace SampleApp
                 Text = weekd.ToString(),
                 TextColor = Color.White,
             };
+            lbl_month_val = new Label()
+            {
+                Text = "Month:" + tipdata.maasa_data[ctr],
+                TextColor = Color.White,
+                Font = Font.SystemFontOfSize(20),
+                LineBreakMode = LineBreakMode.WordWrap
+            };
+            variable_class.tithi = tipdata.maasa_data[ctr];
             lbl_tithi_val = new Label()
             {
-                Text = "Month:" + tipdata.datat[ctr],
+                Text = "Tithi:" + tipdata.tithi_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
             };
-            variable_class.tithi = tipdata.datat[ctr];
-            lbl_nakshatra_val = new Label()
+            lbl_paksha_val = new Label()
             {
-                Text = "Tithi:" + tipdata.nakshatra_data[ctr],
-                TextColor = Color.White,
-                Font = Font.SystemFontOfSize(20),
-                LineBreakMode = LineBreakMode.WordWrap
-            };
-            lbl_vaar_val = new Label()
-            {
-                Text = "Paksha:" + tipdata.vaar_data[ctr],
+                Text = "Paksha:" + tipdata.paksha_data[ctr],
                 TextColor = Color.White,
                 Font = Font.SystemFontOfSize(20),
                 LineBreakMode = LineBreakMode.WordWrap
@@ -249,9 +249,9 @@ namespace SampleApp
             details.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             details.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             details.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
-            details.Children.Add(lbl_tithi_val, 0, 0);
-            details.Children.Add(lbl_nakshatra_val, 0, 1);
-            details.Children.Add(lbl_vaar_val, 0, 2);
+            details.Children.Add(lbl_month_val, 0, 0);
+            details.Children.Add(lbl_tithi_val, 0, 1);
+            details.Children.Add(lbl_paksha_val, 0, 2);
             details.WidthRequest = variable_class.width;
             details.BackgroundColor = new Color(6, 15, 168, 0.1);
             details.HeightRequest = 130;
@@ -400,9 +400,9 @@ namespace SampleApp
             if (ctr <= 0 || crt_moon <= 0)
                 return;
             ctr--;
-            lbl_tithi_val.Text = "Month:" + tipdata.datat[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.nakshatra_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.vaar_data[ctr];
+            lbl_month_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_tithi_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_paksha_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon--;
             display_moon();
@@ -415,9 +415,9 @@ namespace SampleApp
             if (ctr >= tipdata.date_data.Count - 1 || crt_moon >= tipmoon.amantithi.Count - 1)
                 return;
             ctr++;
-            lbl_tithi_val.Text = "Month:" + tipdata.datat[ctr];
-            lbl_nakshatra_val.Text = "Tithi:" + tipdata.nakshatra_data[ctr];
-            lbl_vaar_val.Text = "Paksha:" + tipdata.vaar_data[ctr];
+            lbl_month_val.Text = "Month:" + tipdata.maasa_data[ctr];
+            lbl_tithi_val.Text = "Tithi:" + tipdata.tithi_data[ctr];
+            lbl_paksha_val.Text = "Paksha:" + tipdata.paksha_data[ctr];
             todays_date.Text = tipdata.date_data[ctr] + "\n" + tipdata.week_data[ctr];
             crt_moon++;
             display_moon();
@@ -431,9 +431,9 @@ namespace SampleApp
             arr = moon.Split(' ');
             if (arr[1] == "Krishna")
             {
-                var first = arr[2];
+                var tithi = arr[2];
 
-                switch (first)
+                switch (tithi)
                 {
                     case "Pratipada":
                         moonsrc = "onea.png";
@@ -486,8 +486,8 @@ namespace SampleApp
             }
             if (arr[1] == "Shukla")
             {
-                var last = arr[2];
-                switch (last)
+                var tithi = arr[2];
+                switch (tithi)
                 {
                     case "Pratipada":
                         moonsrc = "one.png";
