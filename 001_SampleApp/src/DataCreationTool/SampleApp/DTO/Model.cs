@@ -383,7 +383,7 @@ namespace SampleApp.DTO
         public string LockedMessage { get; set; }
         
         [JsonProperty("RowState", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
-        public DataRowStates RowState { get; set; } = default(DataRowStates);
+        public System.Data.DataRowState RowState { get; set; } = default(System.Data.DataRowState);
         
         [JsonProperty("SubclassId", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string SubclassId { get; set; }

@@ -6,7 +6,6 @@ namespace SampleApp.DTO
     public class ITemplateQuery { }
     public class ILeaf { }
     public class ErrorInfo { }
-    public enum DataRowStates { Unchanged }
     public enum DataLoadState { NotLoaded }
     public enum AppObjectType { Dashboard }
     public enum AppObjectScope { Global }
