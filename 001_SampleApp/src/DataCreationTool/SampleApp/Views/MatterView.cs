@@ -87,18 +87,18 @@ namespace SampleApp.Views
                     int clientsToCreate = ((parameters.NumToCreate - 1) / parameters.MattersPerClient) + 1;
                     List<DataObjectLite> clients = await GenerateClients(parameters, clientsToCreate);
 
-                    string invoiceSite = string.Empty;
-                    Guid siteId = Guid.Empty;
+                    string clientIndex = string.Empty;
+                    Guid lastClientId = Guid.Empty;
 
                     for (int i = 0; i < matters.Length; i++)
                     {
                         Guid clientId = GetId(clients[i / parameters.MattersPerClient]);
-                        if (clientId != siteId)
+                        if (clientId != lastClientId)
                         {
-                            invoiceSite = Get((await apiService.GetClient(clientId)).AsObjectLite(), "ClientIndex");
-                            siteId = clientId;
+                            clientIndex = Get((await apiService.GetClient(clientId)).AsObjectLite(), "ClientIndex");
+                            lastClientId = clientId;
                         }
-                        Set(matters[i], "Client", invoiceSite);
+                        Set(matters[i], "Client", clientIndex);
                     }
                 }
 
