@@ -57,14 +57,14 @@ namespace SampleApp.Views
         {
             
             // Parse the index and check if it's valid. If not, log and exit.
-            if (!int.TryParse(index, out int costCardIndex) || costCardIndex <= 0)
+            if (!int.TryParse(index, out int chargeCardIndex) || chargeCardIndex <= 0)
             {
                 Log("Please enter a valid Charge Index to copy from.");
                 return;
             }
 
             // Look up the ChargeCard using the ApiService
-            var chargedCard = await apiService.GetChargecard(costCardIndex);
+            var chargedCard = await apiService.GetChargecard(chargeCardIndex);
 
             // Clone the ChargeCard so that we don't update the original object
             var clone = Clone(chargedCard);

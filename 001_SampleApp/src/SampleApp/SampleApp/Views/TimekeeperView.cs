@@ -74,8 +74,8 @@ namespace SampleApp.Views
                     var persons = await GeneratePersons(parameters);
                     for (var i = 0; i < timekeepers.Length; i++)
                     {
-                        var index = GetId(persons[i]);
-                        var entityPerson = await apiService.GetEntityPerson(index);
+                        var id = GetId(persons[i]);
+                        var entityPerson = await apiService.GetEntityPerson(id);
                         var entIndex = Get(entityPerson.AsObjectLite(), "EntIndex");
                         Set(timekeepers[i], "Entity", entIndex);
                     }

@@ -33,14 +33,14 @@ namespace SampleApp.Views
 
         protected override async Task Lookup(string index)
         {
-            if (!int.TryParse(index, out var VchrIndex) || VchrIndex <= 0)
+            if (!int.TryParse(index, out var vendorIndex) || vendorIndex <= 0)
             {
                 Log($"Please enter a valid VendorIndex to copy from.");
                 return;
             }
 
-            var voucher = await apiService.GetVendorPayee(VchrIndex);
-            var data = Clone(voucher);
+            var vendorPayee = await apiService.GetVendorPayee(vendorIndex);
+            var data = Clone(vendorPayee);
             var template = templateService.GetTemplate(TemplateId.NewVendorPayee, data);
             input.SetVendorPayeeTemplate(template);
         }
