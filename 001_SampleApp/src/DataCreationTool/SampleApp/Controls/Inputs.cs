@@ -214,7 +214,7 @@ namespace SampleApp.Controls
             voucher = AddTemplate("Voucher");
         }
 
-        public void SetTimecardTemplate(string json) => voucher.Text = json;
+        public void SetVoucherTemplate(string json) => voucher.Text = json;
 
         public bool TryGetParameters(out VoucherParameters p)
         {

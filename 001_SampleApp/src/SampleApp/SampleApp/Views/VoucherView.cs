@@ -28,7 +28,7 @@ namespace SampleApp.Views
         protected override void Reset()
         {
             var template = templateService.GetTemplate(TemplateId.Voucher);
-            input.SetTimecardTemplate(template);
+            input.SetVoucherTemplate(template);
         }
 
         protected override async Task Lookup(string index)
@@ -42,7 +42,7 @@ namespace SampleApp.Views
             var voucher = await apiService.GetVoucher(VchrIndex);
             var data = Clone(voucher);
             var template = templateService.GetTemplate(TemplateId.Voucher, data);
-            input.SetTimecardTemplate(template);
+            input.SetVoucherTemplate(template);
         }
 
         protected override async Task Execute()
