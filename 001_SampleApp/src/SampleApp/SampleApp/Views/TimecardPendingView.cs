@@ -57,8 +57,8 @@ namespace SampleApp.Views
                 var j = 0;
                 for (var i = 0; i < timecards.Length; i++)
                 {
-                    var dateTimeOffset = parameters.StartDate.AddDays(i / parameters.TimecardsPerDay).ToString("yyyy-MM-dd");
-                    timecards[i] = Generate(parameters.TimecardPending, CreateFormatter(suffix.Increment(), dateTimeOffset));
+                    var date = parameters.StartDate.AddDays(i / parameters.TimecardsPerDay).ToString("yyyy-MM-dd");
+                    timecards[i] = Generate(parameters.TimecardPending, CreateFormatter(suffix.Increment(), date));
                     if (parameters.Matters != null)
                     {
                         Set(timecards[i], "Matter", parameters.Matters[j++]);

@@ -53,8 +53,8 @@ namespace SampleApp.Views
                 var suffix = new Suffix(parameters.SuffixStart, parameters.SuffixFormat);
                 for (var i = 0; i < vendorPayee.Length; i++)
                 {
-                    var dateTimeOffset = parameters.StartDate.AddDays(i / parameters.VendorPayeePerDay).ToString("yyyy-MM-dd");
-                    vendorPayee[i] = Generate(parameters.VendorPayee, CreateFormatter(suffix.Increment(), dateTimeOffset));
+                    var date = parameters.StartDate.AddDays(i / parameters.VendorPayeePerDay).ToString("yyyy-MM-dd");
+                    vendorPayee[i] = Generate(parameters.VendorPayee, CreateFormatter(suffix.Increment(), date));
                 }
 
                 //新增 vendorPayee

@@ -53,8 +53,8 @@ namespace SampleApp.Views
                 var suffix = new Suffix(parameters.SuffixStart, parameters.SuffixFormat);
                 for (var i = 0; i < vouchers.Length; i++)
                 {
-                    var dateTimeOffset = parameters.StartDate.AddDays(i / parameters.VoucherPerDay).ToString("yyyy-MM-dd");
-                    vouchers[i] = Generate(parameters.Voucher, CreateFormatter(suffix.Increment(), dateTimeOffset));
+                    var date = parameters.StartDate.AddDays(i / parameters.VoucherPerDay).ToString("yyyy-MM-dd");
+                    vouchers[i] = Generate(parameters.Voucher, CreateFormatter(suffix.Increment(), date));
                 }
 
                 //新增 vouchers
