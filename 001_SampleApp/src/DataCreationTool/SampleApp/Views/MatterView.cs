@@ -56,14 +56,14 @@ namespace SampleApp.Views
             string template = templateService.GetTemplate(TemplateId.Matter, matterLite);
             input.SetMatterTemplate(template);
 
-            int clientId = GetInt32(matterLite, "Client");
-            Client client = await apiService.GetClient(clientId);
+            int clientIndex = GetInt32(matterLite, "Client");
+            Client client = await apiService.GetClient(clientIndex);
             DataObjectLite clientLite = Clone(client.AsObjectLite());
             template = templateService.GetTemplate(TemplateId.Client, clientLite);
             input.SetClientTemplate(template);
 
-            int entityId = GetInt32(clientLite, "Entity");
-            Entity entity = await apiService.GetEntity(entityId);
+            int entityIndex = GetInt32(clientLite, "Entity");
+            Entity entity = await apiService.GetEntity(entityIndex);
             DataObjectLite entityLite = Clone(entity.AsObjectLite());
 
             template = string.Equals(entity.SubclassId, "EntityPerson", StringComparison.OrdinalIgnoreCase) ?
