@@ -28,7 +28,7 @@ namespace SampleApp.Views
         protected override void Reset()
         {
             var template = templateService.GetTemplate(TemplateId.Voucher);
-            input.SetTimecardTemplate(template);
+            input.SetVoucherTemplate(template);
         }
 
         protected override async Task Lookup(string index)
@@ -42,7 +42,7 @@ namespace SampleApp.Views
             var voucher = await apiService.GetVoucher(VchrIndex);
             var data = Clone(voucher);
             var template = templateService.GetTemplate(TemplateId.Voucher, data);
-            input.SetTimecardTemplate(template);
+            input.SetVoucherTemplate(template);
         }
 
         protected override async Task Execute()
@@ -53,8 +53,8 @@ namespace SampleApp.Views
                 var suffix = new Suffix(parameters.SuffixStart, parameters.SuffixFormat);
                 for (var i = 0; i < vouchers.Length; i++)
                 {
-                    var dateTimeOffset = parameters.StartDate.AddDays(i / parameters.VoucherPerDay).ToString("yyyy-MM-dd");
-                    vouchers[i] = Generate(parameters.Voucher, CreateFormatter(suffix.Increment(), dateTimeOffset));
+                    var date = parameters.StartDate.AddDays(i / parameters.VoucherPerDay).ToString("yyyy-MM-dd");
+                    vouchers[i] = Generate(parameters.Voucher, CreateFormatter(suffix.Increment(), date));
                 }
 
                 //新增 vouchers

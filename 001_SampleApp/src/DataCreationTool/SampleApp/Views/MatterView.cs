@@ -56,14 +56,14 @@ namespace SampleApp.Views
             string template = templateService.GetTemplate(TemplateId.Matter, matterLite);
             input.SetMatterTemplate(template);
 
-            int clientId = GetInt32(matterLite, "Client");
-            Client client = await apiService.GetClient(clientId);
+            int clientIndex = GetInt32(matterLite, "Client");
+            Client client = await apiService.GetClient(clientIndex);
             DataObjectLite clientLite = Clone(client.AsObjectLite());
             template = templateService.GetTemplate(TemplateId.Client, clientLite);
             input.SetClientTemplate(template);
 
-            int entityId = GetInt32(clientLite, "Entity");
-            Entity entity = await apiService.GetEntity(entityId);
+            int entityIndex = GetInt32(clientLite, "Entity");
+            Entity entity = await apiService.GetEntity(entityIndex);
             DataObjectLite entityLite = Clone(entity.AsObjectLite());
 
             template = string.Equals(entity.SubclassId, "EntityPerson", StringComparison.OrdinalIgnoreCase) ?
@@ -87,18 +87,18 @@ namespace SampleApp.Views
                     int clientsToCreate = ((parameters.NumToCreate - 1) / parameters.MattersPerClient) + 1;
                     List<DataObjectLite> clients = await GenerateClients(parameters, clientsToCreate);
 
-                    string invoiceSite = string.Empty;
-                    Guid siteId = Guid.Empty;
+                    string clientIndex = string.Empty;
+                    Guid lastClientId = Guid.Empty;
 
                     for (int i = 0; i < matters.Length; i++)
                     {
                         Guid clientId = GetId(clients[i / parameters.MattersPerClient]);
-                        if (clientId != siteId)
+                        if (clientId != lastClientId)
                         {
-                            invoiceSite = Get((await apiService.GetClient(clientId)).AsObjectLite(), "ClientIndex");
-                            siteId = clientId;
+                            clientIndex = Get((await apiService.GetClient(clientId)).AsObjectLite(), "ClientIndex");
+                            lastClientId = clientId;
                         }
-                        Set(matters[i], "Client", invoiceSite);
+                        Set(matters[i], "Client", clientIndex);
                     }
                 }
 
