@@ -14,14 +14,12 @@ namespace SampleApp.Views
 
         void EntryName_TextChanged(object sender, TextChangedEventArgs e)
         {
-            string text = e.NewTextValue;
-            AutomationProperties.SetName(forkImage, text);
+            AutomationProperties.SetName(forkImage, e.NewTextValue);
         }
 
         void EntryHelpText_TextChanged(object sender, TextChangedEventArgs e)
         {
-            string text = e.NewTextValue;
-            AutomationProperties.SetHelpText(forkImage, text);
+            AutomationProperties.SetHelpText(forkImage, e.NewTextValue);
 
         }
     }
