@@ -30,9 +30,9 @@ namespace CalendarHost
 		}
 
 		public void SetHeading(View v) => Headings.Add(v);
-		public bool CheckHeading(View vc) => Headings.Contains(vc);
-		public void SetPane(View v, string t) => Panes[v] = t;
-		public bool CheckPane(View vc) => Panes.ContainsKey(vc);
+		public bool CheckHeading(View v) => Headings.Contains(v);
+		public void SetPane(View v, string title) => Panes[v] = title;
+		public bool CheckPane(View v) => Panes.ContainsKey(v);
 	}
 
 	static partial class Program

@@ -5,6 +5,6 @@ namespace SampleApp.DependencyServices
 	public interface IAccessibilityHeading
 	{
 		void SetHeading(View v);
-		bool CheckHeading(View vc);
+		bool CheckHeading(View v);
 	}
 }

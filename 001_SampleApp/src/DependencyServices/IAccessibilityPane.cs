@@ -4,7 +4,7 @@ namespace SampleApp.DependencyServices
 {
 	public interface IAccessibilityPane
 	{
-		void SetPane(View v, string t);
-		bool CheckPane(View vc);
+		void SetPane(View v, string title);
+		bool CheckPane(View v);
 	}
 }
