@@ -582,7 +582,7 @@ namespace SampleApp
 			if (viewId == 0)
 				return;
 			// Get Full path for the component
-			string fullPath = m_session.getNavigationController().getFullPathById(nFlPnCmpntId, viewId, (int)IRMConstants.DualNamingOptions.BY_NAME);
+			string fullPath = getFullPath(nFlPnCmpntId, viewId);
 			// Break up the full path to search the tree
 			string fulpathPrefix = m_session.getConfigurationController().getEngineConfigValue("sysFullPathPrefix", 0);
 			string fulpathDelimiter = m_session.getConfigurationController().getEngineConfigValue("sysFullPathLevelDelimiter", 0);
@@ -819,7 +819,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
+				nameFullPath = getFullPath(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
@@ -863,7 +863,7 @@ namespace SampleApp
 			// in terms of relative path and hence pass the xml to run the queries on only. Since it does not really matter to which view the
 			// user belongs to having to do with the query we will keep nameFullPath as the full path including the primary view name.
 			if(irmComponent.FlPlnViewID != 0)
-				nameFullPath = m_session.getNavigationController().getFullPathById(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID, (int)IRMConstants.DualNamingOptions.BY_NAME);
+				nameFullPath = getFullPath(irmComponent.FlPlnCmpntID, irmComponent.FlPlnViewID);
 			
 
 			// Case where searching a folder, volume or thread's data top-level
